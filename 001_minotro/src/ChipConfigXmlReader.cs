@@ -1,0 +1,223 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml;
+using System.Xml.Linq;
+
+namespace minotro
+{
+    /// <summary>
+    /// Combo box that loads the embedded chip catalogue and lists only the chips this programmer
+    /// supports as items.
+    /// </summary>
+    public class ChipConfigXmlReader : System.Windows.Forms.ComboBox
+    {
+        private System.ComponentModel.IContainer components;
+        private bool ShowDebug;
+        private System.Xml.Linq.XDocument configXDocument;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (this.components != null))
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        /// <summary> 
+        /// 设计器支持所需的方法 - 不要
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+        }
+
+        public ChipConfigXmlReader():base()
+        {
+            InitializeComponent();
+        }
+
+        public ChipConfigXmlReader(System.ComponentModel.IContainer container)
+        : base()
+        {
+            // The container owns disposal of this control once it is added here.
+            container.Add(this);
+            InitializeComponent();
+        }
+
+        public bool showDebug
+        {
+            set
+            {
+                this.ShowDebug = value;
+            }
+            get
+            {
+                return ShowDebug;
+            }
+        }
+
+        /// <summary>
+        /// Reads the "config" resource string as XML, then adds two groups of chips: prgClass 1,
+        /// ChipClass 1, SubClass 0 with a part name containing "at89s5" in any case, and every chip
+        /// with prgClass 3. Any failure is shown in a message box and the list stays as filled so
+        /// far.
+        /// </summary>
+        public void initItems()
+        {
+            try
+            {
+                minotro.Properties.Resources resources = new minotro.Properties.Resources();
+                object toBeConvertedProject = "";
+                // The property is fetched by name through reflection, so renaming the "config"
+                // resource breaks only at run time.
+                toBeConvertedProject = (System.Object)resources.GetType().GetProperty("config").GetValue(toBeConvertedProject, null);
+
+                TextReader tr = new StringReader(toBeConvertedProject.ToString());
+                configXDocument = XDocument.Load(tr);
+                if (configXDocument != null)
+                {
+                    // The catalogue is parsed again on each read of this property, so it is read
+                    // once into a local.
+                    List<ChipConfig> list = chipConfigList;
+                    foreach (ChipConfig chipConfig in list)
+                    {
+                        // PartName is read only after the string compares pass, so a chip without
+                        // a NAME element and with other classes never reaches ToLower.
+                        if (chipConfig.PrgClass == "1"
+                            && chipConfig.ChipClass == "1"
+                            && chipConfig.SubClass == "0"
+                            && chipConfig.PartName.ToLower().Contains("at89s5"))
+                        {
+                            this.Items.Add(chipConfig);
+                        }
+                        else if (chipConfig.PrgClass == "3")
+                        {
+                            this.Items.Add(chipConfig);
+                        }
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                System.Windows.Forms.MessageBox.Show(ex.ToString());
+            }
+        }
+
+        /// <summary>
+        /// Walks CONFIG, then class, then type, then device elements, producing one entry per
+        /// device below each type. Any exception ends the walk silently and returns only the
+        /// entries built so far.
+        /// </summary>
+        private List<ChipConfig> chipConfigList
+        {
+            get
+            {
+                List<ChipConfig> chipConfigList = new List<ChipConfig>();
+                ChipConfig chipConfig = new ChipConfig();
+                try
+                {
+                    // These values live outside all loops, so a device missing a field keeps the
+                    // value from the previous device rather than null.
+                    string tempClassName = null;
+                    string tempTypeName = null;
+                    string tempPartName = null;
+                    string tempPrgClass = null;
+                    string tempChipClass = null;
+                    string tempSubClass = null;
+                    string tempZIFNO = null;
+                    string tempFlashsize = null;
+                    string tempPagesize = null;
+                    string tempXmlName = null;
+
+                    var xmlElements = from xmlElelment in this.configXDocument.Element("CONFIG").Elements() where (xmlElelment.Name != null) select xmlElelment;
+                    foreach (var xmlElement in xmlElements)
+                    {
+                        // With several NAME children, the last one wins.
+                        var classAtrributes1 = from itAttribute in xmlElement.Elements() where (itAttribute.Name == "NAME") select itAttribute;
+                        foreach (var classAtrribute in classAtrributes1)
+                        {
+                            tempClassName = classAtrribute.Value;
+                        }
+
+                        // Every child other than NAME counts as a type, and under it every child
+                        // other than NAME counts as a device.
+                        var typeValues = from allValues in xmlElement.Elements() where (allValues.Name != "NAME") select allValues;
+                        foreach (var typeValue in typeValues)
+                        {
+                            var typeAttribute = from itAttribute in typeValue.Elements() where (itAttribute.Name == "NAME") select itAttribute;
+                            foreach (var item in typeAttribute)
+                            {
+                                tempTypeName = item.Value;
+                            }
+
+                            var allValues1 = from allValues in typeValue.Elements() where (allValues.Name != "NAME") select allValues;
+                            foreach (var allValue in allValues1)
+                            {
+                                var devices = from device in allValue.Elements() select device;
+                                foreach (var device in devices)
+                                {
+                                    if (device.Name == "NAME")
+                                    {
+                                        tempPartName = device.Value;
+                                    }
+                                    else if (device.Name == "prgClass")
+                                    {
+                                        tempPrgClass = device.Value;
+                                    }
+                                    else if (device.Name == "ChipClass")
+                                    {
+                                        tempChipClass = device.Value;
+                                    }
+                                    else if (device.Name == "SubClass")
+                                    {
+                                        tempSubClass = device.Value;
+                                    }
+                                    else if (device.Name == "ZIFNO")
+                                    {
+                                        tempZIFNO = device.Value;
+                                    }
+                                    else if (device.Name == "flashsize")
+                                    {
+                                        tempFlashsize = device.Value;
+                                    }
+                                    else if (device.Name == "pagesize")
+                                    {
+                                        tempPagesize = device.Value;
+                                    }
+                                    else if (device.Name == "XmlName")
+                                    {
+                                        tempXmlName = device.Value;
+                                    }
+                                }
+                                chipConfig.ClassName = tempClassName;
+                                chipConfig.TypeName = tempTypeName;
+                                chipConfig.PartName = tempPartName;
+                                chipConfig.PrgClass = tempPrgClass;
+                                chipConfig.ChipClass = tempChipClass;
+                                chipConfig.SubClass = tempSubClass;
+                                chipConfig.ZIFNO = tempZIFNO;
+                                chipConfig.Flashsize = tempFlashsize;
+                                chipConfig.Pagesize = tempPagesize;
+                                chipConfig.XmlName = tempXmlName;
+                                // A fresh object is made after each add, so no two list entries
+                                // share an instance.
+                                if (chipConfig != null)
+                                {
+                                    chipConfigList.Add(chipConfig);
+                                }
+                                chipConfig = new ChipConfig();
+                            }
+                        }
+                    }
+                }
+                catch { }
+                return chipConfigList;
+            }
+        }
+    }
+}
