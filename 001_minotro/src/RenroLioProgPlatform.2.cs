@@ -10,10 +10,8 @@ using System.Media;
 using System.Drawing;
 using LibUsbDotNet;
 using LibUsbDotNet.Main;
-using LibUsbDotNet.Info;
 using minotro.Properties;
 using Be.Windows.Forms;
-using Microsoft.WindowsAPICodePack.Taskbar;
 using RenroLioHexEditControler;
 
 namespace minotro

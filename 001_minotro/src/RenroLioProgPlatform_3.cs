@@ -5,7 +5,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.Drawing;
 using Be.Windows.Forms;
-using Microsoft.WindowsAPICodePack.Dialogs;
 using System.Xml.Linq;
 using System.Xml.XPath;
 using System.IO;
