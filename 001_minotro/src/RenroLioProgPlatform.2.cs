@@ -141,15 +141,15 @@ namespace minotro
                 // Fuse values are applied after the chip is selected, so they land in the fuse
                 // tools of the chip just chosen. Each value must fit in a byte, or Convert.ToByte
                 // throws.
-                fuseEditer1.fuseConfigToolForm.setFuseValueFromByte(DrataRo.FuseSetClass.lowFuse, Convert.ToByte(xmlDoc.Element("config").Element("FuseEditer").Element("fuseEditer1_fuseLowByte").Value));
-                fuseEditer1.fuseConfigToolForm.setFuseValueFromByte(DrataRo.FuseSetClass.highFuse, Convert.ToByte(xmlDoc.Element("config").Element("FuseEditer").Element("fuseEditer1_fuseHighByte").Value));
-                fuseEditer1.fuseConfigToolForm.setFuseValueFromByte(DrataRo.FuseSetClass.extendFuse, Convert.ToByte(xmlDoc.Element("config").Element("FuseEditer").Element("fuseEditer1_fuseExtendedByte").Value));
-                fuseEditer1.fuseConfigToolForm.setFuseValueFromByte(DrataRo.FuseSetClass.lockByte, Convert.ToByte(xmlDoc.Element("config").Element("FuseEditer").Element("fuseEditer1_lockByte").Value));
+                fuseEditer1.fuseConfigToolForm.setFuseValueFromByte(DrataRo.FuseSetClass.FUSE_LOW_BYTE_SET_ELEMENT, Convert.ToByte(xmlDoc.Element("config").Element("FuseEditer").Element("fuseEditer1_fuseLowByte").Value));
+                fuseEditer1.fuseConfigToolForm.setFuseValueFromByte(DrataRo.FuseSetClass.FUSE_HIGH_BYTE_SET_ELEMENT, Convert.ToByte(xmlDoc.Element("config").Element("FuseEditer").Element("fuseEditer1_fuseHighByte").Value));
+                fuseEditer1.fuseConfigToolForm.setFuseValueFromByte(DrataRo.FuseSetClass.FUSE_EXTENDED_BYTE_SET_ELEMENT, Convert.ToByte(xmlDoc.Element("config").Element("FuseEditer").Element("fuseEditer1_fuseExtendedByte").Value));
+                fuseEditer1.fuseConfigToolForm.setFuseValueFromByte(DrataRo.FuseSetClass.LOCK_BYTE_SET_ELEMENT, Convert.ToByte(xmlDoc.Element("config").Element("FuseEditer").Element("fuseEditer1_lockByte").Value));
 
-                fuseEditer3.fuseConfigToolForm.setFuseValueFromByte(DrataRo.FuseSetClass.lowFuse, Convert.ToByte(xmlDoc.Element("config").Element("FuseEditer").Element("fuseEditer3_fuseLowByte").Value));
-                fuseEditer3.fuseConfigToolForm.setFuseValueFromByte(DrataRo.FuseSetClass.highFuse, Convert.ToByte(xmlDoc.Element("config").Element("FuseEditer").Element("fuseEditer3_fuseHighByte").Value));
-                fuseEditer3.fuseConfigToolForm.setFuseValueFromByte(DrataRo.FuseSetClass.extendFuse, Convert.ToByte(xmlDoc.Element("config").Element("FuseEditer").Element("fuseEditer3_fuseExtendedByte").Value));
-                fuseEditer3.fuseConfigToolForm.setFuseValueFromByte(DrataRo.FuseSetClass.lockByte, Convert.ToByte(xmlDoc.Element("config").Element("FuseEditer").Element("fuseEditer3_lockByte").Value));
+                fuseEditer3.fuseConfigToolForm.setFuseValueFromByte(DrataRo.FuseSetClass.FUSE_LOW_BYTE_SET_ELEMENT, Convert.ToByte(xmlDoc.Element("config").Element("FuseEditer").Element("fuseEditer3_fuseLowByte").Value));
+                fuseEditer3.fuseConfigToolForm.setFuseValueFromByte(DrataRo.FuseSetClass.FUSE_HIGH_BYTE_SET_ELEMENT, Convert.ToByte(xmlDoc.Element("config").Element("FuseEditer").Element("fuseEditer3_fuseHighByte").Value));
+                fuseEditer3.fuseConfigToolForm.setFuseValueFromByte(DrataRo.FuseSetClass.FUSE_EXTENDED_BYTE_SET_ELEMENT, Convert.ToByte(xmlDoc.Element("config").Element("FuseEditer").Element("fuseEditer3_fuseExtendedByte").Value));
+                fuseEditer3.fuseConfigToolForm.setFuseValueFromByte(DrataRo.FuseSetClass.LOCK_BYTE_SET_ELEMENT, Convert.ToByte(xmlDoc.Element("config").Element("FuseEditer").Element("fuseEditer3_lockByte").Value));
             }
             catch
             {
@@ -637,12 +637,6 @@ namespace minotro
         {
             try
             {
-                int d = 0;
-                foreach (byte c in ((DynamicByteProvider)renroLioHexFileEditer1.hexBox.ByteProvider).Bytes.ToArray())
-                {
-                    d = d + c;
-                }
-
                 // Length is compared with the chip's flash size. Data larger than the chip always
                 // produces the warning, even when showText is false.
                 if (renroLioHexFileEditer1.hexBox.ByteProvider != null)

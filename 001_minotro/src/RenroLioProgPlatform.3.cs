@@ -924,12 +924,643 @@ namespace minotro
             }
             else
             {
-                fuseEditer.fuseConfigToolForm.setFuseValueFromByte(FuseSetClass.SET_LOCK, Convert.ToByte(lockByteStr));
+                fuseEditer.fuseConfigToolForm.setFuseValueFromByte(FuseSetClass.LOCK_BYTE_SET_ELEMENT, Convert.ToByte(lockByteStr));
                 
                 textBox1.AppendText("读加密字节结束.\r\n");
                 return true;
             }
 
+        }
+        /// <summary>
+        /// 将当前FUSE编辑器界面所选的配置LOCK字节值写入芯片.
+        /// </summary>
+        /// <returns>成功返回真,失败返回假.</returns>
+        private bool writeLockByte_51()
+        {
+            if (!progFor51.writeLockByte(fuseEditer1.fuseConfigToolForm.chip.cmdAndDataPositionForProgd, fuseEditer1.fuseConfigToolForm.LockByte, false))
+            {
+                System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("写加密字节失败了,原因为编程器进入编程模式失败,问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,是否继续呢?",
+                "轩微科技提醒您:", System.Windows.Forms.MessageBoxButtons.YesNo, MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button2);
+                if (nkh == System.Windows.Forms.DialogResult.Yes)
+                {
+                    textBox1.AppendText("写加密字节失败了,原因为编程器进入编程模式失败,问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,您选择继续." + System.Environment.NewLine);
+                    return true;
+                }
+                else
+                {
+                    textBox1.AppendText("写加密字节失败了,原因为编程器进入编程模式失败,问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,您选择不再继续." + System.Environment.NewLine);
+                    return false;
+                }
+            }
+            else
+            {
+                textBox1.AppendText("写加密字节结束.\r\n");
+                return true;
+            }
+        }
+        /// <summary>
+        /// 读芯片的FUSE字节.51没有熔丝字节,故跳过.
+        /// </summary>
+        /// <param name="fuseEditer">FUSE编辑器.</param>
+        /// <returns>成功返回真,失败返回假</returns>
+        private bool readFuseByte_51(FuseEditer fuseEditer)
+        {
+            textBox1.AppendText("本芯片无熔丝配置字节,故跳过读出\r\n");
+            return true;
+        }
+        /// <summary>
+        /// 写芯片的FUSE字节.51没有熔丝字节,故跳过.
+        /// </summary>
+        /// <returns>成功返回真,失败返回假.</returns>
+        private bool writeFuseByte_51()
+        {
+            textBox1.AppendText("本芯片无熔丝配置字节,故跳过写入\r\n");
+            return true;
+        }
+        /// <summary>
+        /// 预写芯片的FUSE字节.51没有熔丝字节,故跳过.
+        /// </summary>
+        /// <returns>成功返回真,失败返回假.</returns>
+        private bool preWriteFuseByte_51()
+        {
+            textBox1.AppendText("本芯片无熔丝配置字节,故跳过预写入\r\n");
+            return true;
+        }
+        #endregion
+
+        #region AVR的ISP编程操作
+        /// <summary>
+        /// 编程器的芯片擦除,擦除FLASH与EEPROM.
+        /// </summary>
+        /// <returns>成功返回true,失败返回false.</returns>
+        private bool eraseFlashAndEEPROM_AVR()
+        {
+            if (!progForAVR.chipErase(false))
+            {
+                System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("芯片擦除失败,原因为编程器对进入编程模式失败.问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,是否继续呢?",
+                    "轩微科技提醒您:", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+                if (nkh != System.Windows.Forms.DialogResult.Yes)
+                {
+                    textBox1.AppendText("擦除失败,原因为编程器对进入编程模式失败.问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,您选择不再继续." + System.Environment.NewLine);
+                    return false;
+                }
+                else
+                {
+                    textBox1.AppendText("擦除失败,原因为编程器对进入编程模式失败.问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,您选择继续." + System.Environment.NewLine);
+                    return true;
+                }
+            }
+            else
+            {
+                textBox1.AppendText("擦除成功." + System.Environment.NewLine);
+                return true;
+            }
+        }
+
+        /// <summary>
+        /// 读出芯片的标识字并与选定芯片比较.
+        /// </summary>
+        /// <returns>成功返回真,失败返回假.</returns>
+        private bool checkChipSignature_AVR()
+        {
+            string iidd = "";
+
+            if ((iidd = progForAVR.getChipId(false)).Replace(":", "") != fuseEditer1.fuseConfigToolForm.chip.chipSignature)
+            {
+                if ((iidd = progForAVR.getChipId(false)).Replace(":", "") != fuseEditer1.fuseConfigToolForm.chip.chipSignature)
+                {
+                    if (iidd == "")
+                    {
+                        System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("读芯片识别字失败,原因为编程器对进入编程模式失败.问题出在目标板上,或编程速度设置过高,或选择错了目标芯片.是否继续呢?",
+                            "轩微科技提醒您:", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+                        if (nkh != System.Windows.Forms.DialogResult.Yes)
+                        {
+                            textBox1.AppendText("读芯片识别字失败,原因为编程器对进入编程模式失败.问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,您选择不再继续.\r\n");
+                            return false;
+                        }
+                        else
+                        {
+                            textBox1.AppendText("读芯片识别字失败,原因为编程器对进入编程模式失败.问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,您选择继续.\r\n");
+                            return true;
+                        }
+                    }
+                    else
+                    {
+                        System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("读芯片识别字结束,值为:" + iidd + ",与选定芯片不一致,是否继续?",
+                            "轩微科技提醒您", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button2);
+                        if (nkh != System.Windows.Forms.DialogResult.Yes)
+                        {
+                            textBox1.AppendText("读芯片识别字结束,值为:" + iidd + ",与选定芯片不一致,您选择不再继续.\r\n");
+                            return false;
+                        }
+                        else
+                        {
+                            textBox1.AppendText("读芯片识别字结束,值为:" + iidd + ",与选定芯片不一致,您选择继续.\r\n");
+                            return true;
+                        }
+                    }
+                }
+                else
+                {
+                    textBox1.AppendText("读芯片识别字结束,值为:" + iidd + ",与选定芯片一致.\r\n");
+                    return true;
+                }
+            }
+            else
+            {
+                textBox1.AppendText("读芯片识别字结束,值为:" + iidd + ",与选定芯片一致.\r\n");
+                return true;
+            }
+        }
+        /// <summary>
+        /// 判断芯片是否为空
+        /// </summary>
+        private bool emptyCheck_AVR()
+        {
+            if (!progForAVR.emptyCheck(fuseEditer1.fuseConfigToolForm.chip.chipFlashSize, false)
+                && !progForAVR.emptyCheck(fuseEditer1.fuseConfigToolForm.chip.chipFlashSize, true))
+            {
+                System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("芯片非空,是否继续?",
+                   "轩微科技提醒您:", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+                if (nkh != System.Windows.Forms.DialogResult.Yes)
+                {
+                    textBox1.AppendText("芯片非空,您选择不再继续.\r\n");
+                    return false;
+                }
+                else
+                {
+                    textBox1.AppendText("芯片非空,您选择继续.\r\n");
+                    return true;
+                }
+            }
+            else
+            {
+                textBox1.AppendText("芯片为空.\r\n");
+                return true;
+            }
+        }
+        /// <summary>
+        /// 读RC振荡器校准值,结果填入FUSE编辑器.
+        /// </summary>
+        /// <param name="fuseEditer">对应的FUSE编辑器.</param>
+        /// <returns>成功返回真,失败返回假.</returns>
+        private bool readOscCal_AVR(FuseEditer fuseEditer)
+        {
+            List<OscCal> oscCalList = progForAVR.readOscCal(fuseEditer.fuseConfigToolForm.chip.chipOscCal);
+            if (oscCalList == null)
+            {
+                System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("读RC振荡器校准值失败了,原因为编程器进入编程模式失败,问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,是否继续呢?",
+                "轩微科技提醒您:", System.Windows.Forms.MessageBoxButtons.YesNo, MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button2);
+                if (nkh == System.Windows.Forms.DialogResult.Yes)
+                {
+                    textBox1.AppendText("读RC振荡器校准值失败了,原因为编程器进入编程模式失败,问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,您选择继续." + System.Environment.NewLine);
+                    return true;
+                }
+                else
+                {
+                    textBox1.AppendText("读RC振荡器校准值失败了,原因为编程器进入编程模式失败,问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,您选择不再继续." + System.Environment.NewLine);
+                    return false;
+                }
+            }
+            else
+            {
+                fuseEditer.fuseConfigToolForm.setOscCalInChipValueFromOscCalList(oscCalList);
+                textBox1.AppendText("读RC振荡器校准值结束.\r\n");
+                return true;
+            }
+        }
+        /// <summary>
+        /// 读芯片FLASH格,成功后会将数据填充至本编程器的FLASH Hex编辑框
+        /// </summary>
+        private bool readFlash_AVR()//成功返回真,非成功返回假
+        {
+            int flashSize = fuseEditer1.fuseConfigToolForm.chip.chipFlashSize;
+            byte[] dataBuf = new byte[flashSize];
+
+            //load into hexbox
+            if (progForAVR.readFlash(ref dataBuf) != null)
+            {
+                renroLioHexFileEditer1.hexBox.ByteProvider =
+                        new Be.Windows.Forms.DynamicByteProvider(dataBuf);
+                textBox1.AppendText("读FLASH结束,结果己装入FLASH编辑器.\r\n");
+                return true;
+            }
+            else
+            {
+                System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("读取FLASH失败,编程器对进入编程模式失败.\r\n问题出在目标板上,或编程速度设置过高!是否继续呢?",
+                   "轩微科技提醒您:", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+                if (nkh == System.Windows.Forms.DialogResult.Yes)
+                {
+                    textBox1.AppendText("读取FLASH失败,原因为编程器进入编程模式失败," + "问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,您选择继续" + System.Environment.NewLine);
+                    return true;
+                }
+                else
+                {
+                    textBox1.AppendText("读取FLASH失败,原因为编程器进入编程模式失败," + "问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,您选择不再继续" + System.Environment.NewLine);
+                    return false;
+                }
+            }
+        }
+        /// <summary>
+        /// 将输入内存流也就是己加载的FLASH模板数据写入FLASH
+        /// </summary>
+        private bool writeFlash_AVR()
+        {
+            if (renroLioHexFileEditer1.hexBox.ByteProvider != null)
+            {
+                if (progForAVR.writeFlash((renroLioHexFileEditer1.hexBox.ByteProvider as Be.Windows.Forms.DynamicByteProvider).Bytes.ToArray(), fuseEditer1.fuseConfigToolForm.chip.chipFlashPageSize))
+                {
+                    textBox1.AppendText("FLASH写入完成.\r\n");
+                    return true;
+                }
+                else
+                {
+                    System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("写入FLASH失败,编程器对进入编程模式失败.\r\n问题出在目标板上,或编程速度设置过高.是否继续呢?",
+                    "轩微科技提醒您:", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+                    if (nkh == System.Windows.Forms.DialogResult.Yes)
+                    {
+                        textBox1.AppendText("写入FLASH失败,原因为编程器进入编程模式失败," + "问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,您选择继续." + System.Environment.NewLine);
+                        return true;
+                    }
+                    else
+                    {
+                        textBox1.AppendText("写入FLASH失败,原因为编程器进入编程模式失败," + "问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,您选择不再继续." + System.Environment.NewLine);
+                        return false;
+                    }
+                }
+            }
+            else
+            {
+                System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("您没有载入FLASH数据文件,不能写入,是否继续呢?",
+                    "轩微科技提醒您:", System.Windows.Forms.MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+                if (nkh != System.Windows.Forms.DialogResult.Yes)
+                {
+                    textBox1.AppendText("FLASH写入失败,原因为您没有加载数据.您选择不再继续.\r\n");
+                    return false;
+                }
+                else
+                {
+                    textBox1.AppendText("FLASH写入失败,原因为您没有加载数据.您选择继续.\r\n");
+                    return true;
+                }
+            }
+        }
+        /// <summary>
+        /// 读出FLASH,并与编程文件比较,如果不相符,则重写FLASH
+        /// </summary>
+        /// <returns>成功返回真,非成功返回假</returns>
+        private bool verifyFlash_AVR(bool reWrite)
+        {
+            if (renroLioHexFileEditer1.hexBox.ByteProvider != null)
+            {
+                if (progForAVR.verifyFlash((renroLioHexFileEditer1.hexBox.ByteProvider as Be.Windows.Forms.DynamicByteProvider).Bytes.ToArray(), false))
+                {
+                    textBox1.AppendText("FLASH数据校验通过,无错误发现.\r\n");
+                    return true;
+                }
+                else
+                {
+                    if (reWrite)
+                    {
+                        textBox1.AppendText(">>>>>>由于数据校验失常,正在重写FLASH>>>>>>" + "\r\n");
+                        progForAVR.writeFlash((renroLioHexFileEditer1.hexBox.ByteProvider as Be.Windows.Forms.DynamicByteProvider).Bytes.ToArray(), fuseEditer1.fuseConfigToolForm.chip.chipFlashPageSize);
+                        textBox1.AppendText("FLASH重写入完成.\r\n");
+                    }
+                    if (progForAVR.verifyFlash((renroLioHexFileEditer1.hexBox.ByteProvider as Be.Windows.Forms.DynamicByteProvider).Bytes.ToArray(), false))
+                    {
+                        textBox1.AppendText("FLASH数据校验通过,无错误发现.\r\n");
+                        return true;
+                    }
+                    else
+                    {
+                        System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("FLASH数据校验没通过,是否继续呢?(这也可能是您勾选了输出时钟输出,但又把时钟线接地了或编程速度设置太高所致哦.是否继续呢?)",
+                            "轩微科技提醒您:", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+                        if (nkh == System.Windows.Forms.DialogResult.Yes)
+                        {
+                            textBox1.AppendText("FLASH数据校验没通过,您选择继续.\r\n");
+                            return true;
+                        }
+                        else
+                        {
+                            textBox1.AppendText("FLASH数据校验没通过,您选择不继续.\r\n");
+                            return false;
+                        }
+                    }
+                }
+            }
+            else
+            {
+                System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("数据校验无法执行,原因为您未加载模板FLASH数据,是否继续呢?",
+                    "轩微科技提醒您:", System.Windows.Forms.MessageBoxButtons.YesNo, MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button2);
+                if (nkh == System.Windows.Forms.DialogResult.Yes)
+                {
+                    textBox1.AppendText("数据校验无法执行,原因为您未加载模板FLASH数据,您选择继续.\r\n");
+                    return true;
+                }
+                else
+                {
+                    textBox1.AppendText("数据校验无法执行,原因为您未加载模板FLASH数据,您选择不继续.\r\n");
+                    return false;
+                }
+            }
+        }
+
+        /// <summary>
+        /// 读EEPROM,成功后会将数据填充至本编程器的EEPROM Hex编辑框
+        /// </summary>
+        /// <returns>成功返回真,失败返回假</returns>
+        private bool readEeprom_AVR()//成功返回真,非成功返回假
+        {
+            int eepromSize = fuseEditer1.fuseConfigToolForm.chip.chipEepromSize;
+            byte[] dataBuf = new byte[eepromSize];
+
+            if (progForAVR.readEeprom(dataBuf) != null)
+            {
+                renroLioHexFileEditer2.hexBox.ByteProvider =
+                        new Be.Windows.Forms.DynamicByteProvider(dataBuf);
+                textBox1.AppendText("读EEPROM结束,结果己装入EEPROM编辑器.\r\n");
+                return true;
+            }
+            else
+            {
+                System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("读取EEPROM失败,编程器对进入编程模式失败.\r\n问题出在目标板上,或编程速度设置过高!是否继续呢?",
+                   "轩微科技提醒您:", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+                if (nkh == System.Windows.Forms.DialogResult.Yes)
+                {
+                    textBox1.AppendText("读取EEPROM失败,原因为编程器进入编程模式失败," + "问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,您选择继续" + System.Environment.NewLine);
+                    return true;
+                }
+                else
+                {
+                    textBox1.AppendText("读取EEPROM失败,原因为编程器进入编程模式失败," + "问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,您选择不再继续" + System.Environment.NewLine);
+                    return false;
+                }
+            }
+        }
+        /// <summary>
+        /// 将输入内存流也就是己加载的EEPROM模板数据写入EEPROM
+        /// </summary>
+        /// <returns>成功返回真,失败返回假</returns>
+        private bool writeEeprom_AVR()//成功返回真,非成功返回假
+        {
+            if (renroLioHexFileEditer2.hexBox.ByteProvider != null)
+            {
+                if (progForAVR.writeEeprom((renroLioHexFileEditer2.hexBox.ByteProvider as Be.Windows.Forms.DynamicByteProvider).Bytes.ToArray(), fuseEditer1.fuseConfigToolForm.chip.chipEepromPageSize))
+                {
+                    textBox1.AppendText("EEPROM写入完成.\r\n");
+                    return true;
+                }
+                else
+                {
+                    System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("写入EEPROM失败,编程器对进入编程模式失败.\r\n问题出在目标板上,或编程速度设置过高.是否继续呢?",
+                    "轩微科技提醒您:", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+                    if (nkh == System.Windows.Forms.DialogResult.Yes)
+                    {
+                        textBox1.AppendText("写入EEPROM失败,原因为编程器进入编程模式失败," + "问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,您选择继续." + System.Environment.NewLine);
+                        return true;
+                    }
+                    else
+                    {
+                        textBox1.AppendText("写入EEPROM失败,原因为编程器进入编程模式失败," + "问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,您选择不再继续." + System.Environment.NewLine);
+                        return false;
+                    }
+                }
+            }
+            else
+            {
+                System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("您没有载入EEPROM数据文件,不能写入,是否继续呢?",
+                    "轩微科技提醒您:", System.Windows.Forms.MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+                if (nkh != System.Windows.Forms.DialogResult.Yes)
+                {
+                    textBox1.AppendText("EEPROM写入失败,原因为您没有加载数据.您选择不再继续.\r\n");
+                    return false;
+                }
+                else
+                {
+                    textBox1.AppendText("EEPROM写入失败,原因为您没有加载数据.您选择继续.\r\n");
+                    return true;
+                }
+            }
+        }
+        /// <summary>
+        /// 读出EEPROM,并与编程文件比较,如果不相符,则重新烧写EEPROM
+        /// </summary>
+        /// <param name="reWrite">不相符时是否重写.</param>
+        /// <param name="goOn">仍不相符时是否询问继续;否则直接返回假.</param>
+        /// <returns>成功返回真,失败返回假.</returns>
+        private bool verifyEeprom_AVR(bool reWrite, bool goOn)
+        {
+            if (renroLioHexFileEditer2.hexBox.ByteProvider != null)
+            {
+                if (progForAVR.verifyEeprom((renroLioHexFileEditer2.hexBox.ByteProvider as Be.Windows.Forms.DynamicByteProvider).Bytes.ToArray()))
+                {
+                    textBox1.AppendText("EEPROM数据校验通过,无错误发现.\r\n");
+                    return true;
+                }
+                else
+                {
+                    if (reWrite)
+                    {
+                        textBox1.AppendText(">>>>>>由于数据校验失常,正在重写EEPROM>>>>>>" + "\r\n");
+                        progForAVR.writeEeprom((renroLioHexFileEditer2.hexBox.ByteProvider as Be.Windows.Forms.DynamicByteProvider).Bytes.ToArray(), fuseEditer1.fuseConfigToolForm.chip.chipEepromPageSize);
+                        textBox1.AppendText("EEPROM重写入完成.\r\n");
+                    }
+                    if (progForAVR.verifyEeprom((renroLioHexFileEditer2.hexBox.ByteProvider as Be.Windows.Forms.DynamicByteProvider).Bytes.ToArray()))
+                    {
+                        textBox1.AppendText("EEPROM数据校验通过,无错误发现.\r\n");
+                        return true;
+                    }
+                    else if (goOn)
+                    {
+                        System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("EEPROM数据校验没通过,是否继续呢?",
+                            "轩微科技提醒您:", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+                        if (nkh == System.Windows.Forms.DialogResult.Yes)
+                        {
+                            textBox1.AppendText("EEPROM数据校验没通过,您选择继续.\r\n");
+                            return true;
+                        }
+                        else
+                        {
+                            textBox1.AppendText("EEPROM数据校验没通过,您选择不继续.\r\n");
+                            return false;
+                        }
+                    }
+                    else
+                    {
+                        textBox1.AppendText("EEPROM数据校验没通过.\r\n");
+                        return false;
+                    }
+                }
+            }
+            else
+            {
+                System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("数据校验无法执行,原因为您未加载模板EEPROM数据,是否继续呢?",
+                    "轩微科技提醒您:", System.Windows.Forms.MessageBoxButtons.YesNo, MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button2);
+                if (nkh == System.Windows.Forms.DialogResult.Yes)
+                {
+                    textBox1.AppendText("数据校验无法执行,原因为您未加载模板EEPROM数据,您选择继续.\r\n");
+                    return true;
+                }
+                else
+                {
+                    textBox1.AppendText("数据校验无法执行,原因为您未加载模板EEPROM数据,您选择不继续.\r\n");
+                    return false;
+                }
+            }
+        }
+
+        /// <summary>
+        /// 读ＬＯＣＫ
+        /// </summary>
+        /// <returns>成功返回真,失败返回假</returns>
+        private bool readLockByte_AVR(FuseEditer fuseEditer)//这个方法如果成功则更改FUSEEDITER中的LOCK位,在控件框中体现为CHBX的选择.
+        {
+            int lockByteStr = 0;
+
+            lockByteStr = progForAVR.readLockByte(fuseEditer.fuseConfigToolForm.chip.cmdAndDataPositionForProgd);
+            if (lockByteStr == 1000)
+            {
+                System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("读加密字节失败了,原因为编程器进入编程模式失败,问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,是否继续呢?",
+                "轩微科技提醒您:", System.Windows.Forms.MessageBoxButtons.YesNo, MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button2);
+                if (nkh == System.Windows.Forms.DialogResult.Yes)
+                {
+                    textBox1.AppendText("读加密字节失败了,原因为编程器进入编程模式失败,问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,您选择继续." + System.Environment.NewLine);
+                    return true;
+                }
+                else
+                {
+                    textBox1.AppendText("读加密字节失败了,原因为编程器进入编程模式失败,问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,您选择不再继续." + System.Environment.NewLine);
+                    return false;
+                }
+            }
+            else
+            {
+                fuseEditer.fuseConfigToolForm.setFuseValueFromByte(FuseSetClass.LOCK_BYTE_SET_ELEMENT, Convert.ToByte(lockByteStr));
+                textBox1.AppendText("读加密字节结束.\r\n");
+                return true;
+            }
+        }
+        /// <summary>
+        /// 将FUSE编辑器fuseEditer1所选的LOCK字节值写入芯片.
+        /// </summary>
+        /// <returns>成功返回真,失败返回假.</returns>
+        private bool writeLockByte_AVR()
+        {
+            if (!progForAVR.writeLockByte(fuseEditer1.fuseConfigToolForm.chip.cmdAndDataPositionForProgd, fuseEditer1.fuseConfigToolForm.LockByte, false))
+            {
+                System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("写加密字节失败了,原因为编程器进入编程模式失败,问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,是否继续呢?",
+                "轩微科技提醒您:", System.Windows.Forms.MessageBoxButtons.YesNo, MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button2);
+                if (nkh == System.Windows.Forms.DialogResult.Yes)
+                {
+                    textBox1.AppendText("写加密字节失败了,原因为编程器进入编程模式失败,问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,您选择继续." + System.Environment.NewLine);
+                    return true;
+                }
+                else
+                {
+                    textBox1.AppendText("写加密字节失败了,原因为编程器进入编程模式失败,问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,您选择不再继续." + System.Environment.NewLine);
+                    return false;
+                }
+            }
+            else
+            {
+                textBox1.AppendText("写加密字节结束.\r\n");
+                return true;
+            }
+        }
+        /// <summary>
+        /// 读芯片的FUSE字节(低,高,扩展,芯片有几个读几个)到FUSE编辑器.
+        /// 进入编程模式失败时由progForAVR提示.
+        /// </summary>
+        /// <param name="fuseEditer">FUSE编辑器.</param>
+        /// <returns>成功返回真,失败返回假</returns>
+        private bool readFuseByte_AVR(FuseEditer fuseEditer)
+        {
+            ChipInf chip = fuseEditer.fuseConfigToolForm.chip;
+            fuseEditer.fuseConfigToolForm.setFuseValueFromByte(FuseSetClass.FUSE_LOW_BYTE_SET_ELEMENT, Convert.ToByte(progForAVR.readFuseLowByte(chip.cmdAndDataPositionForProgd, true)));
+            if (chip.fuseHighByte.Count > 0)
+            {
+                fuseEditer.fuseConfigToolForm.setFuseValueFromByte(FuseSetClass.FUSE_HIGH_BYTE_SET_ELEMENT, Convert.ToByte(progForAVR.readFuseHighByte(chip.cmdAndDataPositionForProgd, true)));
+            }
+            if (chip.fuseExtendedByte.Count > 0)
+            {
+                fuseEditer.fuseConfigToolForm.setFuseValueFromByte(FuseSetClass.FUSE_EXTENDED_BYTE_SET_ELEMENT, Convert.ToByte(progForAVR.readFuseExtendedByte(chip.cmdAndDataPositionForProgd, true)));
+            }
+            textBox1.AppendText("读熔丝配置字节结束.\r\n");
+            return true;
+        }
+        /// <summary>
+        /// 将FUSE编辑器fuseEditer1所选的FUSE字节值写入芯片(低字节,芯片有高/扩展字节时也写).
+        /// </summary>
+        /// <returns>成功返回真,失败返回假.</returns>
+        private bool writeFuseByte_AVR()
+        {
+            ChipInf chip = fuseEditer1.fuseConfigToolForm.chip;
+            bool ok = progForAVR.writeFuseLowByte(chip.cmdAndDataPositionForProgd, fuseEditer1.fuseConfigToolForm.fuseLowByte, false);
+            if (ok && chip.fuseHighByte.Count > 0)
+            {
+                ok = progForAVR.writeFuseHighByte(chip.cmdAndDataPositionForProgd, fuseEditer1.fuseConfigToolForm.fuseHighByte, false);
+            }
+            if (ok && chip.fuseExtendedByte.Count > 0)
+            {
+                ok = progForAVR.writeFuseExtendedByte(chip.cmdAndDataPositionForProgd, fuseEditer1.fuseConfigToolForm.fuseExtendByte, false);
+            }
+            if (!ok)
+            {
+                System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("写熔丝失败了,原因为编程器进入编程模式失败,问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,是否继续呢?",
+                "轩微科技提醒您:", System.Windows.Forms.MessageBoxButtons.YesNo, MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button2);
+                if (nkh == System.Windows.Forms.DialogResult.Yes)
+                {
+                    textBox1.AppendText("写熔丝失败了,原因为编程器进入编程模式失败,问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,您选择继续." + System.Environment.NewLine);
+                    return true;
+                }
+                else
+                {
+                    textBox1.AppendText("写熔丝失败了,原因为编程器进入编程模式失败,问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,您选择不再继续." + System.Environment.NewLine);
+                    return false;
+                }
+            }
+            else
+            {
+                textBox1.AppendText("写熔丝结束.\r\n");
+                return true;
+            }
+        }
+        /// <summary>
+        /// 将预写熔丝编辑器fuseEditer3所选的FUSE字节值写入芯片(低字节,芯片有高/扩展字节时也写).
+        /// </summary>
+        /// <returns>成功返回真,失败返回假.</returns>
+        private bool preWriteFuseByte_AVR()
+        {
+            ChipInf chip = fuseEditer3.fuseConfigToolForm.chip;
+            bool ok = progForAVR.writeFuseLowByte(chip.cmdAndDataPositionForProgd, fuseEditer3.fuseConfigToolForm.fuseLowByte, false);
+            if (ok && chip.fuseHighByte.Count > 0)
+            {
+                ok = progForAVR.writeFuseHighByte(chip.cmdAndDataPositionForProgd, fuseEditer3.fuseConfigToolForm.fuseHighByte, false);
+            }
+            if (ok && chip.fuseExtendedByte.Count > 0)
+            {
+                ok = progForAVR.writeFuseExtendedByte(chip.cmdAndDataPositionForProgd, fuseEditer3.fuseConfigToolForm.fuseExtendByte, false);
+            }
+            if (!ok)
+            {
+                System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("预写熔丝失败了,原因为编程器进入编程模式失败,问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,是否继续呢?",
+                "轩微科技提醒您:", System.Windows.Forms.MessageBoxButtons.YesNo, MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button2);
+                if (nkh == System.Windows.Forms.DialogResult.Yes)
+                {
+                    textBox1.AppendText("预写熔丝失败了,原因为编程器进入编程模式失败,问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,您选择继续." + System.Environment.NewLine);
+                    return true;
+                }
+                else
+                {
+                    textBox1.AppendText("预写熔丝失败了,原因为编程器进入编程模式失败,问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,您选择不再继续." + System.Environment.NewLine);
+                    return false;
+                }
+            }
+            else
+            {
+                textBox1.AppendText("预写熔丝结束.\r\n");
+                return true;
+            }
         }
         #endregion
     }

@@ -326,15 +326,15 @@ namespace minotro
                     }
 
 
-                    fuseEditer1.fuseConfigToolForm.setFuseValueFromByte(DrataRo.FuseSetClass.FUSECLASS_LOW, Convert.ToByte(xdoc.Element("config").Element("FuseEditer").Element("fuseEditer1_fuseLowByte").Value));
-                    fuseEditer1.fuseConfigToolForm.setFuseValueFromByte(DrataRo.FuseSetClass.FUSECLASS_HIGH, Convert.ToByte(xdoc.Element("config").Element("FuseEditer").Element("fuseEditer1_fuseHighByte").Value));
-                    fuseEditer1.fuseConfigToolForm.setFuseValueFromByte(DrataRo.FuseSetClass.FUSECLASS_EXTEND, Convert.ToByte(xdoc.Element("config").Element("FuseEditer").Element("fuseEditer1_fuseExtendedByte").Value));
-                    fuseEditer1.fuseConfigToolForm.setFuseValueFromByte(DrataRo.FuseSetClass.FUSECLASS_LOCK, Convert.ToByte(xdoc.Element("config").Element("FuseEditer").Element("fuseEditer1_lockByte").Value));
+                    fuseEditer1.fuseConfigToolForm.setFuseValueFromByte(DrataRo.FuseSetClass.FUSE_LOW_BYTE_SET_ELEMENT, Convert.ToByte(xdoc.Element("config").Element("FuseEditer").Element("fuseEditer1_fuseLowByte").Value));
+                    fuseEditer1.fuseConfigToolForm.setFuseValueFromByte(DrataRo.FuseSetClass.FUSE_HIGH_BYTE_SET_ELEMENT, Convert.ToByte(xdoc.Element("config").Element("FuseEditer").Element("fuseEditer1_fuseHighByte").Value));
+                    fuseEditer1.fuseConfigToolForm.setFuseValueFromByte(DrataRo.FuseSetClass.FUSE_EXTENDED_BYTE_SET_ELEMENT, Convert.ToByte(xdoc.Element("config").Element("FuseEditer").Element("fuseEditer1_fuseExtendedByte").Value));
+                    fuseEditer1.fuseConfigToolForm.setFuseValueFromByte(DrataRo.FuseSetClass.LOCK_BYTE_SET_ELEMENT, Convert.ToByte(xdoc.Element("config").Element("FuseEditer").Element("fuseEditer1_lockByte").Value));
 
-                    fuseEditer3.fuseConfigToolForm.setFuseValueFromByte(DrataRo.FuseSetClass.FUSECLASS_LOW, Convert.ToByte(xdoc.Element("config").Element("FuseEditer").Element("fuseEditer3_fuseLowByte").Value));
-                    fuseEditer3.fuseConfigToolForm.setFuseValueFromByte(DrataRo.FuseSetClass.FUSECLASS_HIGH, Convert.ToByte(xdoc.Element("config").Element("FuseEditer").Element("fuseEditer3_fuseHighByte").Value));
-                    fuseEditer3.fuseConfigToolForm.setFuseValueFromByte(DrataRo.FuseSetClass.FUSECLASS_EXTEND, Convert.ToByte(xdoc.Element("config").Element("FuseEditer").Element("fuseEditer3_fuseExtendedByte").Value));
-                    fuseEditer3.fuseConfigToolForm.setFuseValueFromByte(DrataRo.FuseSetClass.FUSECLASS_LOCK, Convert.ToByte(xdoc.Element("config").Element("FuseEditer").Element("fuseEditer3_lockByte").Value));
+                    fuseEditer3.fuseConfigToolForm.setFuseValueFromByte(DrataRo.FuseSetClass.FUSE_LOW_BYTE_SET_ELEMENT, Convert.ToByte(xdoc.Element("config").Element("FuseEditer").Element("fuseEditer3_fuseLowByte").Value));
+                    fuseEditer3.fuseConfigToolForm.setFuseValueFromByte(DrataRo.FuseSetClass.FUSE_HIGH_BYTE_SET_ELEMENT, Convert.ToByte(xdoc.Element("config").Element("FuseEditer").Element("fuseEditer3_fuseHighByte").Value));
+                    fuseEditer3.fuseConfigToolForm.setFuseValueFromByte(DrataRo.FuseSetClass.FUSE_EXTENDED_BYTE_SET_ELEMENT, Convert.ToByte(xdoc.Element("config").Element("FuseEditer").Element("fuseEditer3_fuseExtendedByte").Value));
+                    fuseEditer3.fuseConfigToolForm.setFuseValueFromByte(DrataRo.FuseSetClass.LOCK_BYTE_SET_ELEMENT, Convert.ToByte(xdoc.Element("config").Element("FuseEditer").Element("fuseEditer3_lockByte").Value));
                     textBox1.Text = userString+"您工程文件" + System.IO.Path.GetFileName(openFileDialog1.FileName) + "己载入.";
                     textBox1.AppendText("\r\n");
 

@@ -1,0 +1,143 @@
+using System;
+using System.IO;
+using System.Linq;
+using Be.Windows.Forms;
+using DrataRo;
+using LibUsbDotNet.Simulation;
+using Xunit;
+
+namespace minotro.Tests
+{
+    public class WindowTests
+    {
+        static byte[] Data(HexBox box)
+        {
+            return ((DynamicByteProvider)box.ByteProvider).Bytes.ToArray();
+        }
+
+        [Fact]
+        public void StartFillsChipListAndSelectsAT89S51WithoutSettings()
+        {
+            using (RenroLioProgPlatform w = WindowHarness.Open())
+            {
+                Assert.Equal(new[] { "AT89S51", "AT89S52", "ATmega8", "ATmega2560" },
+                             w.comboBoxChipSelect.Items.Cast<ChipConfig>().Select(c => c.PartName));
+                Assert.Equal("AT89S51", w.comboBoxChipSelect.Text);
+                Assert.Equal(ProgChipType.PROG_CHIPTYPE_51, WindowHarness.Field(w, "progChipType"));
+                Assert.Contains("程序开启", w.textBox1.Text);
+                Assert.Contains("设备鉴权失败", w.textBox1.Text); // the stand-in does not answer the challenge
+                Assert.Empty(WindowHarness.Boxes);
+            }
+        }
+
+        [Fact]
+        public void SelectingATmega8ShowsSignatureSizesAndAvrFamily()
+        {
+            using (RenroLioProgPlatform w = WindowHarness.Open())
+            {
+                WindowHarness.SelectChip(w, "ATmega8");
+                Assert.Equal("1E:93:07", w.label7.Text);
+                Assert.Equal("0/8192", w.label8.Text);
+                Assert.Equal("0/512", w.label9.Text);
+                Assert.Equal(ProgChipType.PROG_CHIPTYPE_AVR, WindowHarness.Field(w, "progChipType"));
+            }
+        }
+
+        [Fact]
+        public void SaveConfigThenLoadConfigRestoresChipBoxesFusesAndFile()
+        {
+            using (RenroLioProgPlatform w = WindowHarness.Open())
+            {
+                File.WriteAllBytes("flash.bin", new byte[] { 1, 2, 3 });
+                w.renroLioHexFileEditer1.FileName(Path.GetFullPath("flash.bin"), false);
+                WindowHarness.SelectChip(w, "ATmega8");
+                w.checkBoxVoice.Checked = true;
+                w.fuseEditer1.fuseConfigToolForm.setFuseValueFromByte(FuseSetClass.FUSE_LOW_BYTE_SET_ELEMENT, 0xE4);
+                w.saveConfig();
+
+                WindowHarness.SelectChip(w, "AT89S51");
+                w.checkBoxVoice.Checked = false;
+                w.renroLioHexFileEditer1.hexBox.ByteProvider = null;
+                w.loadConfig();
+
+                Assert.Equal("ATmega8", w.comboBoxChipSelect.Text);
+                Assert.True(w.checkBoxVoice.Checked);
+                Assert.Equal(0xE4, w.fuseEditer1.fuseConfigToolForm.fuseLowByte);
+                Assert.Equal(new byte[] { 1, 2, 3 }, Data(w.renroLioHexFileEditer1.hexBox));
+            }
+        }
+
+        [Fact]
+        public void ProjectFileSavedThenLoadedRestoresChipBoxesFusesAndData()
+        {
+            using (RenroLioProgPlatform w = WindowHarness.Open())
+            {
+                WindowHarness.SelectChip(w, "ATmega8");
+                w.renroLioHexFileEditer1.hexBox.ByteProvider = new DynamicByteProvider(new byte[] { 0x0C, 0x94 });
+                w.renroLioHexFileEditer2.hexBox.ByteProvider = new DynamicByteProvider(new byte[] { 0x55 });
+                w.checkBoxEmptyCheck.Checked = true;
+                w.fuseEditer3.fuseConfigToolForm.setFuseValueFromByte(FuseSetClass.FUSE_HIGH_BYTE_SET_ELEMENT, 0xC9);
+                string prj = Path.GetFullPath("test.prj");
+                WindowHarness.PickFile(w.saveFileDialog1, prj);
+                WindowHarness.Call(w, "buttonSavePrj_Click", null, EventArgs.Empty);
+
+                WindowHarness.SelectChip(w, "AT89S51");
+                w.checkBoxEmptyCheck.Checked = false;
+                w.renroLioHexFileEditer1.hexBox.ByteProvider = null;
+                w.renroLioHexFileEditer2.hexBox.ByteProvider = null;
+                WindowHarness.PickFile(w.openFileDialog1, prj);
+                WindowHarness.Call(w, "buttonOpenPrj_Click", null, EventArgs.Empty);
+
+                Assert.Empty(WindowHarness.Boxes);
+                Assert.Equal("ATmega8", w.comboBoxChipSelect.Text);
+                Assert.True(w.checkBoxEmptyCheck.Checked);
+                Assert.Equal(0xC9, w.fuseEditer3.fuseConfigToolForm.fuseHighByte);
+                Assert.Equal(new byte[] { 0x0C, 0x94 }, Data(w.renroLioHexFileEditer1.hexBox));
+                Assert.Equal(new byte[] { 0x55 }, Data(w.renroLioHexFileEditer2.hexBox));
+            }
+        }
+
+        [Fact]
+        public void AutoErasesWritesAndVerifiesFlashAndCountsTheRun()
+        {
+            using (RenroLioProgPlatform w = WindowHarness.Open())
+            {
+                WindowHarness.SelectChip(w, "ATmega8");
+                w.checkBoxCheckSingature.Checked = false;
+                w.checkBoxWriteFlash.Checked = false;
+                w.checkBoxChipErase.Checked = false;
+                w.checkBoxWriteFlash.Checked = true; // ticks chip erase with it
+                w.checkBoxVerifyFlash.Checked = true;
+                Assert.True(w.checkBoxChipErase.Checked);
+                byte[] image = Enumerable.Range(0, 300).Select(i => (byte)i).ToArray();
+                w.renroLioHexFileEditer1.hexBox.ByteProvider = new DynamicByteProvider(image);
+                UsbaspBoard.Flash[1] = 0x00; // old contents: without the erase byte 1 could not become 0x01
+
+                w.auto();
+
+                Assert.Empty(WindowHarness.Boxes);
+                Assert.Equal(image, UsbaspBoard.Flash.Take(300).ToArray());
+                Assert.Contains("FLASH数据校验通过", w.textBox1.Text);
+                Assert.Equal("1", w.toolStripLabelSuccessTimes.Text);
+            }
+        }
+
+        [Fact]
+        public void ChangedFlashFileIsReloadedWhenAutoLoadIsTicked()
+        {
+            using (RenroLioProgPlatform w = WindowHarness.Open())
+            {
+                File.WriteAllBytes("flash.bin", new byte[] { 1 });
+                w.renroLioHexFileEditer1.FileName(Path.GetFullPath("flash.bin"), false);
+                w.renroLioHexFileEditer1.fileSystemWatcher.EnableRaisingEvents = false; // the test calls the handler itself
+                w.checkBoxLoadFileOnDataChanged.Checked = true;
+                File.WriteAllBytes("flash.bin", new byte[] { 7, 8 });
+
+                WindowHarness.Call(w, "fileSystemWatcher_FlashChanged", null, null);
+
+                Assert.Equal(new byte[] { 7, 8 }, Data(w.renroLioHexFileEditer1.hexBox));
+                Assert.Contains("FLASH缓冲区数据已改变", w.textBox1.Text);
+            }
+        }
+    }
+}
