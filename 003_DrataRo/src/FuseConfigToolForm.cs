@@ -524,7 +524,7 @@ namespace DrataRo
         public void updateFuseByteAndLockByteValueFromCheckBoxList()//初始进入本窗口时执行本函数.
         {
             checkedListBox1_ItemCheckKey = false;
-            foreach (int checkedIndex in checkedListBox1.CheckedIndices)
+            foreach (int checkedIndex in checkedListBox1.CheckedIndices.Cast<int>().ToList())
             {
                 checkedListBox1.SetItemChecked(checkedIndex, false);
             }
@@ -567,7 +567,7 @@ namespace DrataRo
                         keyHasOnlyOneType = true;
                     }
                 }
-                foreach (int checkedIndex in checkedListBox1.CheckedIndices)
+                foreach (int checkedIndex in checkedListBox1.CheckedIndices.Cast<int>().ToList())
                 {
                     if ((checkedListBox1.Items[checkedIndex] as FuseByteSetElement).fuseClass == (checkedListBox1.Items[e.Index] as FuseByteSetElement).fuseClass &&
                         (checkedListBox1.Items[checkedIndex] as FuseByteSetElement).mask == (checkedListBox1.Items[e.Index] as FuseByteSetElement).mask)

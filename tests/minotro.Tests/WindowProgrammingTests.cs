@@ -114,14 +114,17 @@ namespace minotro.Tests
                 Assert.Contains("无熔丝配置字节", w.textBox1.Text);
                 Assert.Equal(new byte[] { 0xFF, 0xFF, 0xFF }, UsbaspBoard.Fuses);
 
+                // lock bits LB1..LB3 are bits 2..4 and read 1 when programmed
                 FuseConfigToolForm f1 = w.fuseEditer1.fuseConfigToolForm;
+                byte fresh = UsbaspBoard.Lock;
+                Assert.True(w.readLockByte(w.fuseEditer1));
+                Assert.Equal(0x00, f1.LockByte & 0x1C);
                 f1.setFuseValueFromByte(FuseSetClass.LOCK_BYTE_SET_ELEMENT, 0x04); // mode 2: LB1
                 Assert.True(w.writeLockByte());
-                Assert.NotEqual(0xFF, UsbaspBoard.Lock);
-                byte locked = UsbaspBoard.Lock;
+                Assert.NotEqual(fresh, UsbaspBoard.Lock);
                 f1.setFuseValueFromByte(FuseSetClass.LOCK_BYTE_SET_ELEMENT, 0x00);
                 Assert.True(w.readLockByte(w.fuseEditer1));
-                Assert.Equal(locked, f1.LockByte);
+                Assert.Equal(0x04, f1.LockByte & 0x1C);
                 Assert.Empty(WindowHarness.Boxes);
             }
         }
