@@ -800,6 +800,7 @@ namespace minotro
             // 
             // buttonPortTestAuto
             // 
+            this.buttonPortTestAuto.Enabled = false;
             this.buttonPortTestAuto.Font = new System.Drawing.Font("SimSun", 15F, System.Drawing.FontStyle.Bold);
             this.buttonPortTestAuto.UseVisualStyleBackColor = true;
             this.buttonPortTestAuto.Location = new System.Drawing.Point(624, 556);

@@ -92,6 +92,23 @@ namespace minotro.Tests
         }
 
         [Fact]
+        public void ExtendedFuseIsWrittenAndReadWhereTheChipHasOne()
+        {
+            using (RenroLioProgPlatform w = WindowHarness.Open())
+            {
+                WindowHarness.SelectChip(w, "ATmega2560");
+                FuseConfigToolForm f1 = w.fuseEditer1.fuseConfigToolForm;
+                f1.setFuseValueFromByte(FuseSetClass.FUSE_EXTENDED_BYTE_SET_ELEMENT, 0xFD);
+                Assert.True(w.writeFuseByte());
+                Assert.Equal(0xFD, UsbaspBoard.Fuses[2]);
+                UsbaspBoard.Fuses[2] = 0xFC;
+                Assert.True(w.readFuseByte(w.fuseEditer1));
+                Assert.Equal(0xFC, f1.fuseExtendByte);
+                Assert.Empty(WindowHarness.Boxes);
+            }
+        }
+
+        [Fact]
         public void At89s51JobsReachTheChipOrAreSkipped()
         {
             using (RenroLioProgPlatform w = WindowHarness.Open())

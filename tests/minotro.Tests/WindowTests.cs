@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using Be.Windows.Forms;
 using DrataRo;
 using LibUsbDotNet.Simulation;
@@ -106,7 +107,7 @@ namespace minotro.Tests
                 w.checkBoxCheckSingature.Checked = false;
                 w.checkBoxWriteFlash.Checked = false;
                 w.checkBoxChipErase.Checked = false;
-                w.checkBoxWriteFlash.Checked = true; // ticks chip erase with it
+                w.checkBoxWriteFlash.CheckState = CheckState.Checked; // as a click does; ticks chip erase with it
                 w.checkBoxVerifyFlash.Checked = true;
                 Assert.True(w.checkBoxChipErase.Checked);
                 byte[] image = Enumerable.Range(0, 300).Select(i => (byte)i).ToArray();
@@ -137,6 +138,24 @@ namespace minotro.Tests
 
                 Assert.Equal(new byte[] { 7, 8 }, Data(w.renroLioHexFileEditer1.hexBox));
                 Assert.Contains("FLASH缓冲区数据已改变", w.textBox1.Text);
+            }
+        }
+
+        [Fact]
+        public void UnplugAndPlugSwitchStatusAndRerunSetup()
+        {
+            using (RenroLioProgPlatform w = WindowHarness.Open())
+            {
+                UsbaspBoard.Unplug();
+                Assert.Equal("脱机", w.toolStripLabel2.Text);
+                Assert.Equal(System.Drawing.Color.Red, w.toolStripLabel2.ForeColor);
+                int failures = w.textBox1.Text.Split('\n').Count(l => l.Contains("设备鉴权失败"));
+
+                UsbaspBoard.Plug();
+
+                Assert.Equal("联机", w.toolStripLabel2.Text);
+                Assert.Equal(System.Drawing.Color.Lime, w.toolStripLabel2.ForeColor);
+                Assert.Equal(failures + 1, w.textBox1.Text.Split('\n').Count(l => l.Contains("设备鉴权失败")));
             }
         }
     }
