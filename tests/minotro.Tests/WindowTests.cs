@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Be.Windows.Forms;
 using DrataRo;
@@ -156,6 +157,24 @@ namespace minotro.Tests
                 Assert.Equal("联机", w.toolStripLabel2.Text);
                 Assert.Equal(System.Drawing.Color.Lime, w.toolStripLabel2.ForeColor);
                 Assert.Equal(failures + 1, w.textBox1.Text.Split('\n').Count(l => l.Contains("设备鉴权失败")));
+            }
+        }
+
+        [Fact]
+        public void MonitorShowsAdcChannelsAndProgrammerTemperature()
+        {
+            using (RenroLioProgPlatform w = WindowHarness.Open())
+            {
+                // behind the genuine-product check: the programmer counts as enabled
+                w.GetType().GetField("progEnable", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(w, true);
+                UsbaspBoard.Adc[3] = 0x1234;
+                WindowHarness.Call(w, "buttonTestTemp", null, EventArgs.Empty);
+                Assert.Equal("CH3: 4660", w.labelADCH3.Text);
+                Assert.Equal("编程器CPU温度: 25", w.labelADCH8.Text); // 380 * 1078 / 1024 - 375
+
+                UsbaspBoard.Adc[8] = 1000; // outside -20..70
+                WindowHarness.Call(w, "buttonTestTemp", null, EventArgs.Empty);
+                Assert.Equal("温度感知功能暂未开放", w.labelADCH8.Text);
             }
         }
     }
