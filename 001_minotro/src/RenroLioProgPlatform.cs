@@ -78,6 +78,12 @@ namespace minotro
         /// </summary>
         private void deviceEvent(object sender, EventArgs e)
         {
+            // 插拔通知可来自其他线程(如驱动安装线程),在窗口线程上处理.
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new RenroLioUsbClass.onDeviceEventHandler(deviceEvent), sender, e);
+                return;
+            }
             if (usbDevice.deviceIsExist)
             {
                 toolStripLabel2.Text = "联机";
