@@ -3,7 +3,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
+using System.Linq;
 using System.Windows.Forms;
+using Be.Windows.Forms;
 using LibUsbDotNet.Simulation;
 
 namespace minotro.Tests
@@ -42,6 +44,12 @@ namespace minotro.Tests
             {
                 if (chip.PartName == partName) w.comboBoxChipSelect.SelectedItem = chip;
             }
+        }
+
+        /// <summary>The bytes a hex view holds.</summary>
+        public static byte[] Data(HexBox box)
+        {
+            return ((DynamicByteProvider)box.ByteProvider).Bytes.ToArray();
         }
 
         /// <summary>Answers the next file dialog with path (clicks its Open/Save button).</summary>

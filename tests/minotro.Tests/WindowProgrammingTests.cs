@@ -12,11 +12,6 @@ namespace minotro.Tests
     /// </summary>
     public class WindowProgrammingTests
     {
-        static byte[] Data(HexBox box)
-        {
-            return ((DynamicByteProvider)box.ByteProvider).Bytes.ToArray();
-        }
-
         static byte[] Image(int size)
         {
             return Enumerable.Range(0, size).Select(i => (byte)(i * 7 + 3)).ToArray();
@@ -43,7 +38,7 @@ namespace minotro.Tests
                 Assert.True(w.verifyFlash(false));
                 UsbaspBoard.Flash[8191] = 0x12;
                 Assert.True(w.readFlash());
-                Assert.Equal(UsbaspBoard.Flash, Data(w.renroLioHexFileEditer1.hexBox));
+                Assert.Equal(UsbaspBoard.Flash, WindowHarness.Data(w.renroLioHexFileEditer1.hexBox));
 
                 byte[] ee = Image(40);
                 w.renroLioHexFileEditer2.hexBox.ByteProvider = new DynamicByteProvider(ee);
@@ -52,7 +47,7 @@ namespace minotro.Tests
                 Assert.True(w.verifyEeprom(false, false));
                 UsbaspBoard.Eeprom[511] = 0x34;
                 Assert.True(w.readEeprom());
-                Assert.Equal(UsbaspBoard.Eeprom, Data(w.renroLioHexFileEditer2.hexBox));
+                Assert.Equal(UsbaspBoard.Eeprom, WindowHarness.Data(w.renroLioHexFileEditer2.hexBox));
                 Assert.Empty(WindowHarness.Boxes);
             }
         }
@@ -123,7 +118,7 @@ namespace minotro.Tests
                 Assert.True(w.verifyFlash(false));
                 UsbaspBoard.Flash[4095] = 0x12;
                 Assert.True(w.readFlash());
-                Assert.Equal(UsbaspBoard.Flash, Data(w.renroLioHexFileEditer1.hexBox));
+                Assert.Equal(UsbaspBoard.Flash, WindowHarness.Data(w.renroLioHexFileEditer1.hexBox));
 
                 // no EEPROM, fuses or calibration bytes: logged and skipped
                 Assert.True(w.readEeprom() && w.writeEeprom());

@@ -12,11 +12,6 @@ namespace minotro.Tests
 {
     public class WindowTests
     {
-        static byte[] Data(HexBox box)
-        {
-            return ((DynamicByteProvider)box.ByteProvider).Bytes.ToArray();
-        }
-
         [Fact]
         public void StartFillsChipListAndSelectsAT89S51WithoutSettings()
         {
@@ -65,7 +60,7 @@ namespace minotro.Tests
                 Assert.Equal("ATmega8", w.comboBoxChipSelect.Text);
                 Assert.True(w.checkBoxVoice.Checked);
                 Assert.Equal(0xE4, w.fuseEditer1.fuseConfigToolForm.fuseLowByte);
-                Assert.Equal(new byte[] { 1, 2, 3 }, Data(w.renroLioHexFileEditer1.hexBox));
+                Assert.Equal(new byte[] { 1, 2, 3 }, WindowHarness.Data(w.renroLioHexFileEditer1.hexBox));
             }
         }
 
@@ -94,8 +89,8 @@ namespace minotro.Tests
                 Assert.Equal("ATmega8", w.comboBoxChipSelect.Text);
                 Assert.True(w.checkBoxEmptyCheck.Checked);
                 Assert.Equal(0xC9, w.fuseEditer3.fuseConfigToolForm.fuseHighByte);
-                Assert.Equal(new byte[] { 0x0C, 0x94 }, Data(w.renroLioHexFileEditer1.hexBox));
-                Assert.Equal(new byte[] { 0x55 }, Data(w.renroLioHexFileEditer2.hexBox));
+                Assert.Equal(new byte[] { 0x0C, 0x94 }, WindowHarness.Data(w.renroLioHexFileEditer1.hexBox));
+                Assert.Equal(new byte[] { 0x55 }, WindowHarness.Data(w.renroLioHexFileEditer2.hexBox));
             }
         }
 
@@ -137,7 +132,7 @@ namespace minotro.Tests
 
                 WindowHarness.Call(w, "fileSystemWatcher_FlashChanged", null, null);
 
-                Assert.Equal(new byte[] { 7, 8 }, Data(w.renroLioHexFileEditer1.hexBox));
+                Assert.Equal(new byte[] { 7, 8 }, WindowHarness.Data(w.renroLioHexFileEditer1.hexBox));
                 Assert.Contains("FLASH缓冲区数据已改变", w.textBox1.Text);
             }
         }
