@@ -380,6 +380,16 @@ namespace minotro
                 checkBoxChipErase.BackColor = Color.Lime;
             }
 
+            if (checkBoxPreWriteFuseByte.Checked == true)
+            {
+                checkBoxPreWriteFuseByte.BackColor = Color.Yellow;
+                if (preWriteFuseByte() == false)
+                {
+                    goto END;
+                }
+                checkBoxPreWriteFuseByte.BackColor = Color.Lime;
+            }
+
             if (checkBoxEmptyCheck.Checked == true)
             {
                 checkBoxEmptyCheck.BackColor = Color.Yellow;

@@ -24,7 +24,8 @@ namespace DrataRo
         /// <summary>
         /// 芯片配置文件的XML文本:为该芯片新建一个配置窗口(替换旧窗口).
         /// The form raises onFuseByteOrLockByteChangedHandler on every bit change without a null
-        /// check, so this editor listens to it and shows the three fuse bytes.
+        /// check, so this editor listens to it and shows the three fuse bytes; it also shows them once
+        /// the new form has loaded, since a chip with no fuse bits raises no change.
         /// </summary>
         public string fileString
         {
@@ -33,6 +34,7 @@ namespace DrataRo
                 if (fuseConfigToolForm != null) fuseConfigToolForm.Dispose();
                 fuseConfigToolForm = new FuseConfigToolForm(XDocument.Parse(value));
                 fuseConfigToolForm.onFuseByteOrLockByteChangedHandler += new FuseConfigToolForm.onFuseByteOrLockByteChanged(fuseConfigToolForm_onFuseByteOrLockByteChangedHandler);
+                fuseConfigToolForm.Load += new EventHandler(fuseConfigToolForm_onFuseByteOrLockByteChangedHandler);
             }
         }
 

@@ -28,7 +28,7 @@ namespace minotro.Tests
         }
 
         [Fact]
-        public void SelectingATmega8ShowsSignatureSizesAndAvrFamily()
+        public void SelectingAChipShowsSignatureSizesFamilyAndItsOwnFuses()
         {
             using (RenroLioProgPlatform w = WindowHarness.Open())
             {
@@ -37,6 +37,12 @@ namespace minotro.Tests
                 Assert.Equal("0/8192", w.label8.Text);
                 Assert.Equal("0/512", w.label9.Text);
                 Assert.Equal(ProgChipType.PROG_CHIPTYPE_AVR, WindowHarness.Field(w, "progChipType"));
+
+                WindowHarness.SelectChip(w, "ATmega2560");
+                Assert.Equal("0x62 0x99 0xFF", w.fuseEditer1.textBox1.Text);
+                WindowHarness.SelectChip(w, "AT89S52"); // no fuse bits: the boxes must not keep ATmega2560's fuses
+                Assert.NotEqual("0x62 0x99 0xFF", w.fuseEditer1.textBox1.Text);
+                Assert.NotEqual("0x62 0x99 0xFF", w.fuseEditer3.textBox1.Text);
             }
         }
 
@@ -95,7 +101,7 @@ namespace minotro.Tests
         }
 
         [Fact]
-        public void AutoErasesWritesAndVerifiesFlashAndCountsTheRun()
+        public void AutoErasesPreWritesFusesWritesAndVerifiesFlashAndCountsTheRun()
         {
             using (RenroLioProgPlatform w = WindowHarness.Open())
             {
@@ -106,6 +112,9 @@ namespace minotro.Tests
                 w.checkBoxWriteFlash.CheckState = CheckState.Checked; // as a click does; ticks chip erase with it
                 w.checkBoxVerifyFlash.Checked = true;
                 Assert.True(w.checkBoxChipErase.Checked);
+                w.checkBoxPreWriteFuseByte.Checked = true;
+                w.fuseEditer3.fuseConfigToolForm.setFuseValueFromByte(FuseSetClass.FUSE_LOW_BYTE_SET_ELEMENT, 0xE2);
+                w.fuseEditer3.fuseConfigToolForm.setFuseValueFromByte(FuseSetClass.FUSE_HIGH_BYTE_SET_ELEMENT, 0xD8);
                 byte[] image = Enumerable.Range(0, 300).Select(i => (byte)i).ToArray();
                 w.renroLioHexFileEditer1.hexBox.ByteProvider = new DynamicByteProvider(image);
                 UsbaspBoard.Flash[1] = 0x00; // old contents: without the erase byte 1 could not become 0x01
@@ -115,6 +124,8 @@ namespace minotro.Tests
                 Assert.Empty(WindowHarness.Boxes);
                 Assert.Equal(image, UsbaspBoard.Flash.Take(300).ToArray());
                 Assert.Contains("FLASH数据校验通过", w.textBox1.Text);
+                Assert.Contains(">>>>>>正在预写熔丝>>>>>>", w.textBox1.Text);
+                Assert.Equal(new byte[] { 0xE2, 0xD8 }, UsbaspBoard.Fuses.Take(2).ToArray());
                 Assert.Equal("1", w.toolStripLabelSuccessTimes.Text);
             }
         }
