@@ -2160,7 +2160,7 @@ namespace minotro
             obj.Text = str;
         }
 
-        public void ChangeLanguage(string obj, string str)
+        public void ChangeLanguage(ref string obj, string str)
         {
             obj = str;
         }

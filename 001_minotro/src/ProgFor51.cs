@@ -261,13 +261,16 @@ namespace minotro
         {
             processTimer.start();
 
+            ProgSpeed progSpeedTemp = progSpeed;
             progSpeed = ProgSpeed.PROG_SPEED_0;
             if (!connectAndEnable())
             {
+                progSpeed = progSpeedTemp;
                 return 1000;
             }
             Byte[] retBytes = progTransmit(cmdAndDataPositionForProg.readLockByteCmd[0], cmdAndDataPositionForProg.readLockByteCmd[1], cmdAndDataPositionForProg.readLockByteCmd[2], cmdAndDataPositionForProg.readLockByteCmd[3]);
             progDisconnect();
+            progSpeed = progSpeedTemp;
             processValue = 0;
             return Convert.ToInt32(retBytes[cmdAndDataPositionForProg.lockByteReadPosition]);
         }

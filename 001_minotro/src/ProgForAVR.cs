@@ -19,7 +19,7 @@ namespace minotro
         public int ProcessValue = 0;
         /// <summary>
         /// Values outside 0..100 are dropped without raising the event. Each accepted value raises
-        /// the event with the time elapsed on processTimer.
+        /// the event, when it has a listener, with the time elapsed on processTimer.
         /// </summary>
         public int processValue
         {
@@ -28,7 +28,8 @@ namespace minotro
                 if (value >= 0 && value <= 100)
                 {
                     this.ProcessValue = value;
-                    onProcessValueChangedHandler(this, new ProcessValueChangeEventArgs(this.ProcessValue, processTimer.consumeTimeInMs));
+                    if (onProcessValueChangedHandler != null)
+                        onProcessValueChangedHandler(this, new ProcessValueChangeEventArgs(this.ProcessValue, processTimer.consumeTimeInMs));
                 }
             }
             get
@@ -245,6 +246,7 @@ namespace minotro
                     Byte flashByte = buf[j];
                     if (flashByte != 0xFF)
                     {
+                        progDisconnect();
                         //set the process value to 0,when the operation ended
                         processValue = 0;
 
@@ -955,8 +957,8 @@ namespace minotro
             // entry's address.
             processTimer.start();
 
-            // Forces PROG_SPEED_0 and leaves progSpeed at that value for later calls.
-            progSpeed = ProgSpeed.PROG_SPEED_0;
+            // Runs at PROG_SPEED_0; the local leaves the configured progSpeed for later calls.
+            ProgSpeed progSpeed = ProgSpeed.PROG_SPEED_0;
             Byte[] retBytes = new Byte[4];
             List<DrataRo.OscCal> oscCalLstRet = new List<DrataRo.OscCal>();
             progConnect(progSpeed, ProgChipType.PROG_CHIPTYPE_AVR);
@@ -1000,8 +1002,8 @@ namespace minotro
         {
             processTimer.start();
 
-            // Forces PROG_SPEED_0 and leaves progSpeed at that value afterwards.
-            progSpeed = ProgSpeed.PROG_SPEED_0;
+            // Runs at PROG_SPEED_0; the local leaves the configured progSpeed for later calls.
+            ProgSpeed progSpeed = ProgSpeed.PROG_SPEED_0;
             Byte[] retBytes = new Byte[4];
             progConnect(progSpeed, ProgChipType.PROG_CHIPTYPE_AVR);
             if (!progEnable())
@@ -1048,7 +1050,7 @@ namespace minotro
         {
             processTimer.start();
 
-            progSpeed = ProgSpeed.PROG_SPEED_0;
+            ProgSpeed progSpeed = ProgSpeed.PROG_SPEED_0;
             Byte[] retBytes = new Byte[4];
             // The 0xFF preset makes the first check fail unless the command's first byte is 0xFF,
             // so at least one read is normally sent.
@@ -1101,7 +1103,7 @@ namespace minotro
         {
             processTimer.start();
 
-            progSpeed = ProgSpeed.PROG_SPEED_0;
+            ProgSpeed progSpeed = ProgSpeed.PROG_SPEED_0;
             Byte[] retBytes = new Byte[4];
             retBytes[0] = retBytes[1] = retBytes[2] = retBytes[3] = 0xFF;
             progConnect(progSpeed, ProgChipType.PROG_CHIPTYPE_AVR);
@@ -1150,7 +1152,7 @@ namespace minotro
         {
             processTimer.start();
 
-            progSpeed = ProgSpeed.PROG_SPEED_0;
+            ProgSpeed progSpeed = ProgSpeed.PROG_SPEED_0;
             Byte[] retBytes = new Byte[4];
             retBytes[0] = retBytes[1] = retBytes[2] = retBytes[3] = 0xFF;
             progConnect(progSpeed, ProgChipType.PROG_CHIPTYPE_AVR);

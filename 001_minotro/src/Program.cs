@@ -36,7 +36,7 @@ namespace minotro
             //遍历与当前进程名称相同的进程列表 
             foreach (Process process in processes)
             {
-                if (process.Id != current.Id && Assembly.GetExecutingAssembly().Location.Replace("/", @"\") == current.MainModule.FileName)
+                if (process.Id != current.Id && Assembly.GetExecutingAssembly().Location.Replace("/", @"\") == process.MainModule.FileName)
                 {
                     //返回已经存在的进程 
                     return process;

@@ -98,6 +98,7 @@ namespace minotro
                 // the same as in saveConfig.
                 TextReader textReader = new StreamReader("RenroLioProgPlatformConfig.XML");
                 string configXmlString = RenroLioStringDes.DesDecrypt(textReader.ReadToEnd());
+                textReader.Close();
                 textReader = new StringReader(configXmlString);
                 xmlDoc = XDocument.Load(textReader);
 
@@ -346,7 +347,7 @@ namespace minotro
             renroLioHexFileEditer2.hexBox.ByteProviderChanged += new EventHandler(hexBox_ByteProviderChanged1);
             renroLioHexFileEditer1.fileSystemWatcher.Changed += new FileSystemEventHandler(fileSystemWatcher_FlashChanged);
             renroLioHexFileEditer2.fileSystemWatcher.Changed += new FileSystemEventHandler(fileSystemWatcher_EepromChanged);
-            renroLioHexFileEditer2.openFileDialog1.Filter = "HEX文件|*.hex|二进制文件|*.bin|EEPROM文件|*.eep|所有文件|*.*";
+            renroLioHexFileEditer1.openFileDialog1.Filter = "HEX文件|*.hex|二进制文件|*.bin|EEPROM文件|*.eep|所有文件|*.*";
             renroLioHexFileEditer2.openFileDialog1.Filter = "EEPROM文件|*.eep|HEX文件|*.hex|二进制文件|*.bin|所有文件|*.*";
             #endregion
 
@@ -387,8 +388,8 @@ namespace minotro
             #endregion
 
             #region 熔丝位AVR静态编辑相关
-            // These handlers are attached again on every chip selection without first being
-            // removed. Repeated selections add further subscriptions to the same buttons.
+            // Each chip selection builds new fuse tool forms, so their buttons get these handlers
+            // once; the window's own controls below drop the previous selection's handler first.
             fuseEditer1.fuseConfigToolForm.buttonReadClockCalibratedValue.Click += new EventHandler(buttonReadClockCalibratedValue_Click);
             fuseEditer3.fuseConfigToolForm.buttonReadClockCalibratedValue.Click += new EventHandler(buttonReadClockCalibratedValue_Click1);
 
@@ -408,7 +409,9 @@ namespace minotro
             fuseEditer3.fuseConfigToolForm.buttonWriteLock.Enabled = false;
 
             fuseEditer1.fuseConfigToolForm.onFuseByteOrLockByteChangedHandler+=new DrataRo.FuseConfigToolForm.onFuseByteOrLockByteChanged(fuseConfigToolForm_onFuseByteOrLockByteChangedHandler);
+            fuseEditer2.textBox1.Click -= new EventHandler(textBox1_Click);
             fuseEditer2.textBox1.Click += new EventHandler(textBox1_Click);
+            this.buttonSetFuseByteAndLockByte.Click -= new EventHandler(textBox1_Click);
             this.buttonSetFuseByteAndLockByte.Click += new EventHandler(textBox1_Click);
 
             fuseEditer2.text = "0x" + fuseEditer1.fuseConfigToolForm.chip.lockByteInHexString;

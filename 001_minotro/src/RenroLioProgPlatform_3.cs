@@ -247,14 +247,16 @@ namespace minotro
                     if (prjString == null)
                         throw new Exception();
 
-                    FileStream fileStream = new FileStream(saveFileDialog1.FileName, FileMode.Create, FileAccess.ReadWrite);
-                    StreamWriter streamWriter = new StreamWriter(fileStream);
-                    streamWriter.Write(RenroLioStringDes.DesEncrypt(prjString));
-                    //刷新缓冲区
-                    streamWriter.Flush();
-                    //关闭流
-                    streamWriter.Close();
-                    fileStream.Close();
+                    using (FileStream fileStream = new FileStream(saveFileDialog1.FileName, FileMode.Create, FileAccess.ReadWrite))
+                    using (StreamWriter streamWriter = new StreamWriter(fileStream))
+                    {
+                        streamWriter.Write(RenroLioStringDes.DesEncrypt(prjString));
+                        //刷新缓冲区
+                        streamWriter.Flush();
+                        //关闭流
+                        streamWriter.Close();
+                        fileStream.Close();
+                    }
                 }
             }
             catch
@@ -459,12 +461,12 @@ namespace minotro
                 }
             }
 
+            toolStripLabelSuccessTimes.Text = (Convert.ToInt32(toolStripLabelSuccessTimes.Text) + 1).ToString();
+            okBeep();
             END:
             textBox1.AppendText("自动操作批处理完成,共耗时" + renroLioTimer.consumeTimeInS + "秒" + "\r\n");
             trackBarProgSpeed.Value = originalProgSpeed;
 
-            toolStripLabelSuccessTimes.Text = (Convert.ToInt32(toolStripLabelSuccessTimes.Text) + 1).ToString();
-            okBeep();
             checkBoxCheckSingature.BackColor = Color.Transparent;
             checkBoxChipErase.BackColor = Color.Transparent;
             checkBoxEmptyCheck.BackColor = Color.Transparent;

@@ -26,15 +26,15 @@ namespace minotro
         }
         public double consumeTimeInUs
         {
-        get {return (stopTime- startTime)/10*8; }
+        get {return (stopTime- startTime)/10; }
         }
          public double consumeTimeInMs
         {
-        get {return (stopTime- startTime)/10000*0.8; }
+        get {return (stopTime- startTime)/10000; }
         }
          public double consumeTimeInS
         {
-            get { return (stopTime - startTime) / 10000000*0.8; }
+            get { return (stopTime - startTime) / 10000000; }
         }
 
          /// <summary>

@@ -122,6 +122,7 @@ namespace DriverInstaller
                 infFilePath = Application.StartupPath + "\\" + infName;
                 System.IO.TextReader tr = new System.IO.StreamReader(infFilePath);
                 string infTest = tr.ReadToEnd().ToUpper();
+                tr.Close();
 
                 System.Text.RegularExpressions.Regex r;
                 r = new System.Text.RegularExpressions.Regex("VID_[A-Z0-9_][A-Z0-9_][A-Z0-9_][A-Z0-9_]");

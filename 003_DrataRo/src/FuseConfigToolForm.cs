@@ -187,6 +187,8 @@ namespace DrataRo
         //窗口启动事件.
         private void FuseConfigToolForm_Load(object sender, EventArgs e)
         {
+            // Showing the dialog again runs Load again; the lists and the bytes set so far stay.
+            if (fuseLowByteCheckBoxList.Count > 0) return;
             //将FUSEBIT置入LIST,以便用GROUP的方式进行状态界面的循环刷新.
             fuseLowByteCheckBoxList.Add(fuseLowByteBit0);
             fuseLowByteCheckBoxList.Add(fuseLowByteBit1);

@@ -110,6 +110,12 @@ namespace LibUsbDotNet.Simulation
             get { return state; }
         }
 
+        /// <summary>Between a connect (request 1) and a disconnect (request 2).</summary>
+        public static bool Connected
+        {
+            get { return connected; }
+        }
+
         /// <summary>Back to the settings of the environment (USBASP_SIM_CHIP, USBASP_SIM_STATE).</summary>
         public static void Reset()
         {

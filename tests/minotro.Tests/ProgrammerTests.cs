@@ -23,9 +23,8 @@ namespace minotro.Tests
         static ProgForAVR avr(string chip, ProgSpeed speed = ProgSpeed.PROG_SPEED_0)
         {
             UsbaspBoard.Chip = chip;
-            ProgForAVR p = new ProgForAVR(0x16C0, 0x05DC, speed);
-            p.onProcessValueChangedHandler += (s, e) => { };
-            return p;
+            return new ProgForAVR(0x16C0, 0x05DC, speed); // no progress listener
+
         }
 
         static ProgFor51 at89(string chip)
@@ -51,6 +50,7 @@ namespace minotro.Tests
             Assert.Equal("1E:93:07", p.getChipId(false));
             UsbaspBoard.Flash[0x1F80] = 0x12;
             Assert.False(p.emptyCheck(8192, false));
+            Assert.False(UsbaspBoard.Connected);
             Assert.True(p.chipErase(false));
             Assert.True(p.emptyCheck(8192, false));
         }
@@ -59,8 +59,12 @@ namespace minotro.Tests
         public void AvrFlashOver128KiBWritesReadsAndVerifies()
         {
             ProgForAVR p = avr("ATmega2560", ProgSpeed.PROG_SPEED_5);
+            double lastMs = 0;
+            p.onProcessValueChangedHandler += (s, e) => lastMs = e.timeInMs;
             byte[] image = pattern(0x21000);
+            System.Diagnostics.Stopwatch watch = System.Diagnostics.Stopwatch.StartNew();
             Assert.True(p.writeFlash(image, 256));
+            Assert.InRange(lastMs, watch.Elapsed.TotalMilliseconds * 0.9, watch.Elapsed.TotalMilliseconds);
             Assert.Equal(image, UsbaspBoard.Flash.Take(image.Length).ToArray());
             Assert.True(UsbaspBoard.Flash.Skip(image.Length).All(b => b == 0xFF));
             byte[] read = new byte[image.Length];
@@ -83,7 +87,7 @@ namespace minotro.Tests
         [Fact]
         public void AvrFuseLockAndOscCal()
         {
-            ProgForAVR p = avr("ATmega8");
+            ProgForAVR p = avr("ATmega8", ProgSpeed.PROG_SPEED_5);
             ChipInf chip = chipInf("ATmega8");
             Assert.True(p.writeFuseLowByte(chip.cmdAndDataPositionForProgd, 0xE4, false));
             Assert.True(p.writeFuseHighByte(chip.cmdAndDataPositionForProgd, 0xD1, false));
@@ -96,6 +100,7 @@ namespace minotro.Tests
             Assert.True(p.chipErase(false));
             Assert.Equal(0xFF, p.readLockByte(chip.cmdAndDataPositionForProgd));
             Assert.Equal(UsbaspBoard.Calibration, p.readOscCal(chip.chipOscCal).Select(o => (byte)o.value).ToArray());
+            Assert.Equal(ProgSpeed.PROG_SPEED_5, p.progSpeed); // the reads run slow, the set speed stays
         }
 
         [Fact]

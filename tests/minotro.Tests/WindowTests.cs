@@ -43,6 +43,21 @@ namespace minotro.Tests
                 WindowHarness.SelectChip(w, "AT89S52"); // no fuse bits: the boxes must not keep ATmega2560's fuses
                 Assert.NotEqual("0x62 0x99 0xFF", w.fuseEditer1.textBox1.Text);
                 Assert.NotEqual("0x62 0x99 0xFF", w.fuseEditer3.textBox1.Text);
+
+                // after several selections one click opens the dialog once; a second opening keeps the set bytes
+                WindowHarness.SelectChip(w, "ATmega8");
+                FuseConfigToolForm f1 = w.fuseEditer1.fuseConfigToolForm;
+                f1.setFuseValueFromByte(FuseSetClass.FUSE_LOW_BYTE_SET_ELEMENT, 0xE4);
+                int shown = 0;
+                Timer closer = new Timer { Interval = 100 };
+                closer.Tick += delegate { if (f1.Visible) { shown++; f1.DialogResult = DialogResult.Cancel; } };
+                closer.Start();
+                WindowHarness.Call(w.buttonSetFuseByteAndLockByte, "OnClick", EventArgs.Empty);
+                Assert.Equal(1, shown);
+                WindowHarness.Call(w.buttonSetFuseByteAndLockByte, "OnClick", EventArgs.Empty);
+                Assert.Equal(2, shown);
+                closer.Dispose();
+                Assert.Equal(0xE4, f1.fuseLowByte);
             }
         }
 
@@ -62,7 +77,9 @@ namespace minotro.Tests
                 w.checkBoxVoice.Checked = false;
                 w.renroLioHexFileEditer1.hexBox.ByteProvider = null;
                 w.loadConfig();
+                w.saveConfig(); // the file loadConfig read is free again
 
+                Assert.DoesNotContain("保存本次软件配置失败", w.textBox1.Text);
                 Assert.Equal("ATmega8", w.comboBoxChipSelect.Text);
                 Assert.True(w.checkBoxVoice.Checked);
                 Assert.Equal(0xE4, w.fuseEditer1.fuseConfigToolForm.fuseLowByte);
@@ -126,6 +143,12 @@ namespace minotro.Tests
                 Assert.Contains("FLASH数据校验通过", w.textBox1.Text);
                 Assert.Contains(">>>>>>正在预写熔丝>>>>>>", w.textBox1.Text);
                 Assert.Equal(new byte[] { 0xE2, 0xD8 }, UsbaspBoard.Fuses.Take(2).ToArray());
+                Assert.Equal("1", w.toolStripLabelSuccessTimes.Text);
+
+                UsbaspBoard.Chip = "ATmega2560"; // not the chip selected: the box is answered No
+                w.checkBoxCheckSingature.Checked = true;
+                w.auto();
+                Assert.Contains("您选择不再继续", w.textBox1.Text);
                 Assert.Equal("1", w.toolStripLabelSuccessTimes.Text);
             }
         }
