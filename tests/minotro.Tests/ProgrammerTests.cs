@@ -24,7 +24,6 @@ namespace minotro.Tests
         {
             UsbaspBoard.Chip = chip;
             return new ProgForAVR(0x16C0, 0x05DC, speed); // no progress listener
-
         }
 
         static ProgFor51 at89(string chip)
