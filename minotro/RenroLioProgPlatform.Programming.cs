@@ -613,13 +613,13 @@ namespace minotro
         /// <returns>成功返回真,失败返回假.</returns>
         private bool checkChipSignature_51()
         {
-            string iidd = "";
+            string chipId = "";
 
-            if ((iidd = progFor51.getChipId(false)).Replace(":", "") != fuseEditer1.fuseConfigToolForm.chip.chipSignature)
+            if ((chipId = progFor51.getChipId(false)).Replace(":", "") != fuseEditer1.fuseConfigToolForm.chip.chipSignature)
             {
-                if ((iidd = progFor51.getChipId(false)).Replace(":", "") != fuseEditer1.fuseConfigToolForm.chip.chipSignature)
+                if ((chipId = progFor51.getChipId(false)).Replace(":", "") != fuseEditer1.fuseConfigToolForm.chip.chipSignature)
                 {
-                    if (iidd == "")
+                    if (chipId == "")
                     {
                         System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("读芯片识别字失败,原因为编程器对进入编程模式失败.问题出在目标板上,或编程速度设置过高,或选择错了目标芯片.是否继续呢?",
                             "轩微科技提醒您:", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
@@ -640,18 +640,18 @@ namespace minotro
                     }
                     else
                     {
-                        System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("读芯片识别字结束,值为:" + iidd+",与选定芯片不一致,是否继续?",
+                        System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("读芯片识别字结束,值为:" + chipId+",与选定芯片不一致,是否继续?",
                             "轩微科技提醒您", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button2);
                         if (nkh != System.Windows.Forms.DialogResult.Yes)
                         {
                             
-                            textBox1.AppendText("读芯片识别字结束,值为:" + iidd+",与选定芯片不一致,您选择不再继续.\r\n");
+                            textBox1.AppendText("读芯片识别字结束,值为:" + chipId+",与选定芯片不一致,您选择不再继续.\r\n");
                             return false;
                         }
                         else
                         {
                             
-                            textBox1.AppendText("读芯片识别字结束,值为:" + iidd+",与选定芯片不一致,您选择继续.\r\n");
+                            textBox1.AppendText("读芯片识别字结束,值为:" + chipId+",与选定芯片不一致,您选择继续.\r\n");
                             return true;
                         }
                     }
@@ -659,7 +659,7 @@ namespace minotro
                 else
                 {
                    
-                    textBox1.AppendText("读芯片识别字结束,值为:" + iidd+",与选定芯片一致.\r\n");
+                    textBox1.AppendText("读芯片识别字结束,值为:" + chipId+",与选定芯片一致.\r\n");
                     return true;
                 }
 
@@ -667,7 +667,7 @@ namespace minotro
             else
             {
                 
-                textBox1.AppendText("读芯片识别字结束,值为:" + iidd+",与选定芯片一致.\r\n");
+                textBox1.AppendText("读芯片识别字结束,值为:" + chipId+",与选定芯片一致.\r\n");
                 return true;
             }
 
@@ -1023,13 +1023,13 @@ namespace minotro
         /// <returns>成功返回真,失败返回假.</returns>
         private bool checkChipSignature_AVR()
         {
-            string iidd = "";
+            string chipId = "";
 
-            if ((iidd = progForAVR.getChipId(false)).Replace(":", "") != fuseEditer1.fuseConfigToolForm.chip.chipSignature)
+            if ((chipId = progForAVR.getChipId(false)).Replace(":", "") != fuseEditer1.fuseConfigToolForm.chip.chipSignature)
             {
-                if ((iidd = progForAVR.getChipId(false)).Replace(":", "") != fuseEditer1.fuseConfigToolForm.chip.chipSignature)
+                if ((chipId = progForAVR.getChipId(false)).Replace(":", "") != fuseEditer1.fuseConfigToolForm.chip.chipSignature)
                 {
-                    if (iidd == "")
+                    if (chipId == "")
                     {
                         System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("读芯片识别字失败,原因为编程器对进入编程模式失败.问题出在目标板上,或编程速度设置过高,或选择错了目标芯片.是否继续呢?",
                             "轩微科技提醒您:", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
@@ -1046,29 +1046,29 @@ namespace minotro
                     }
                     else
                     {
-                        System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("读芯片识别字结束,值为:" + iidd + ",与选定芯片不一致,是否继续?",
+                        System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("读芯片识别字结束,值为:" + chipId + ",与选定芯片不一致,是否继续?",
                             "轩微科技提醒您", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button2);
                         if (nkh != System.Windows.Forms.DialogResult.Yes)
                         {
-                            textBox1.AppendText("读芯片识别字结束,值为:" + iidd + ",与选定芯片不一致,您选择不再继续.\r\n");
+                            textBox1.AppendText("读芯片识别字结束,值为:" + chipId + ",与选定芯片不一致,您选择不再继续.\r\n");
                             return false;
                         }
                         else
                         {
-                            textBox1.AppendText("读芯片识别字结束,值为:" + iidd + ",与选定芯片不一致,您选择继续.\r\n");
+                            textBox1.AppendText("读芯片识别字结束,值为:" + chipId + ",与选定芯片不一致,您选择继续.\r\n");
                             return true;
                         }
                     }
                 }
                 else
                 {
-                    textBox1.AppendText("读芯片识别字结束,值为:" + iidd + ",与选定芯片一致.\r\n");
+                    textBox1.AppendText("读芯片识别字结束,值为:" + chipId + ",与选定芯片一致.\r\n");
                     return true;
                 }
             }
             else
             {
-                textBox1.AppendText("读芯片识别字结束,值为:" + iidd + ",与选定芯片一致.\r\n");
+                textBox1.AppendText("读芯片识别字结束,值为:" + chipId + ",与选定芯片一致.\r\n");
                 return true;
             }
         }
