@@ -902,10 +902,8 @@ namespace minotro
         /// <returns>成功返回真,失败返回假</returns>
         private bool readLockByte_51(FuseEditer fuseEditer)//这个方法如果成功则更改FUSEEDITER中的LOCK位,在控件框中体现为CHBX的选择.
         {
-            int lockByteStr = 0;
-           
-            lockByteStr = progFor51.readLockByte(fuseEditer.fuseConfigToolForm.chip.cmdAndDataPositionForProgd);
-            if (lockByteStr == 1000)
+            int lockByte = progFor51.readLockByte(fuseEditer.fuseConfigToolForm.chip.cmdAndDataPositionForProgd);
+            if (lockByte == 1000)
             {
                 System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("读加密字节失败了,原因为编程器进入编程模式失败,问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,是否继续呢?",
                 "轩微科技提醒您:", System.Windows.Forms.MessageBoxButtons.YesNo, MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button2);
@@ -924,7 +922,7 @@ namespace minotro
             }
             else
             {
-                fuseEditer.fuseConfigToolForm.setFuseValueFromByte(FuseSetClass.LOCK_BYTE_SET_ELEMENT, Convert.ToByte(lockByteStr));
+                fuseEditer.fuseConfigToolForm.setFuseValueFromByte(FuseSetClass.LOCK_BYTE_SET_ELEMENT, Convert.ToByte(lockByte));
                 
                 textBox1.AppendText("读加密字节结束.\r\n");
                 return true;
@@ -1415,10 +1413,8 @@ namespace minotro
         /// <returns>成功返回真,失败返回假</returns>
         private bool readLockByte_AVR(FuseEditer fuseEditer)//这个方法如果成功则更改FUSEEDITER中的LOCK位,在控件框中体现为CHBX的选择.
         {
-            int lockByteStr = 0;
-
-            lockByteStr = progForAVR.readLockByte(fuseEditer.fuseConfigToolForm.chip.cmdAndDataPositionForProgd);
-            if (lockByteStr == 1000)
+            int lockByte = progForAVR.readLockByte(fuseEditer.fuseConfigToolForm.chip.cmdAndDataPositionForProgd);
+            if (lockByte == 1000)
             {
                 System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("读加密字节失败了,原因为编程器进入编程模式失败,问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,是否继续呢?",
                 "轩微科技提醒您:", System.Windows.Forms.MessageBoxButtons.YesNo, MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button2);
@@ -1435,7 +1431,7 @@ namespace minotro
             }
             else
             {
-                fuseEditer.fuseConfigToolForm.setFuseValueFromByte(FuseSetClass.LOCK_BYTE_SET_ELEMENT, Convert.ToByte(lockByteStr));
+                fuseEditer.fuseConfigToolForm.setFuseValueFromByte(FuseSetClass.LOCK_BYTE_SET_ELEMENT, Convert.ToByte(lockByte));
                 textBox1.AppendText("读加密字节结束.\r\n");
                 return true;
             }
