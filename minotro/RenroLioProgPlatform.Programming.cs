@@ -18,8 +18,8 @@ namespace minotro
     {
         private void button5_Click_1(object sender, EventArgs e)
         {
-            RenroLioTempTest ss = new RenroLioTempTest(5824, 1500);
-            label22.Text = ss.getTemp();
+            RenroLioTempTest tempTest = new RenroLioTempTest(5824, 1500);
+            label22.Text = tempTest.getTemp();
 
         }
 
