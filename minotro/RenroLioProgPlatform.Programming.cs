@@ -582,9 +582,9 @@ namespace minotro
         {
             if (!progFor51.chipErase(false))
             {
-                System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("芯片擦除失败,原因为编程器对进入编程模式失败.问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,是否继续呢?",
+                System.Windows.Forms.DialogResult answer = System.Windows.Forms.MessageBox.Show("芯片擦除失败,原因为编程器对进入编程模式失败.问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,是否继续呢?",
                     "轩微科技提醒您:", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
-                if (nkh != System.Windows.Forms.DialogResult.Yes)
+                if (answer != System.Windows.Forms.DialogResult.Yes)
                 {
                     
                     textBox1.AppendText("擦除失败,原因为编程器对进入编程模式失败.问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,您选择不再继续." + System.Environment.NewLine);
@@ -621,9 +621,9 @@ namespace minotro
                 {
                     if (chipId == "")
                     {
-                        System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("读芯片识别字失败,原因为编程器对进入编程模式失败.问题出在目标板上,或编程速度设置过高,或选择错了目标芯片.是否继续呢?",
+                        System.Windows.Forms.DialogResult answer = System.Windows.Forms.MessageBox.Show("读芯片识别字失败,原因为编程器对进入编程模式失败.问题出在目标板上,或编程速度设置过高,或选择错了目标芯片.是否继续呢?",
                             "轩微科技提醒您:", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
-                        if (nkh != System.Windows.Forms.DialogResult.Yes)
+                        if (answer != System.Windows.Forms.DialogResult.Yes)
                         {
                             
                             textBox1.AppendText("读芯片识别字失败,原因为编程器对进入编程模式失败.问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,您选择不再继续.\r\n");
@@ -640,9 +640,9 @@ namespace minotro
                     }
                     else
                     {
-                        System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("读芯片识别字结束,值为:" + chipId+",与选定芯片不一致,是否继续?",
+                        System.Windows.Forms.DialogResult answer = System.Windows.Forms.MessageBox.Show("读芯片识别字结束,值为:" + chipId+",与选定芯片不一致,是否继续?",
                             "轩微科技提醒您", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button2);
-                        if (nkh != System.Windows.Forms.DialogResult.Yes)
+                        if (answer != System.Windows.Forms.DialogResult.Yes)
                         {
                             
                             textBox1.AppendText("读芯片识别字结束,值为:" + chipId+",与选定芯片不一致,您选择不再继续.\r\n");
@@ -680,9 +680,9 @@ namespace minotro
             if (!progFor51.emptyCheck(fuseEditer1.fuseConfigToolForm.chip.chipFlashSize, false)
                 && !progFor51.emptyCheck(fuseEditer1.fuseConfigToolForm.chip.chipFlashSize, true))
             {
-                System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("芯片非空,是否继续?",
+                System.Windows.Forms.DialogResult answer = System.Windows.Forms.MessageBox.Show("芯片非空,是否继续?",
                    "轩微科技提醒您:", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
-                if (nkh != System.Windows.Forms.DialogResult.Yes)
+                if (answer != System.Windows.Forms.DialogResult.Yes)
                 {
                    
                     textBox1.AppendText("芯片非空,您选择不再继续.\r\n");
@@ -733,9 +733,9 @@ namespace minotro
             }
             else
             {
-                System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("读取FLASH失败,编程器对进入编程模式失败.\r\n问题出在目标板上,或编程速度设置过高!是否继续呢?",
+                System.Windows.Forms.DialogResult answer = System.Windows.Forms.MessageBox.Show("读取FLASH失败,编程器对进入编程模式失败.\r\n问题出在目标板上,或编程速度设置过高!是否继续呢?",
                    "轩微科技提醒您:", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
-                if (nkh == System.Windows.Forms.DialogResult.Yes)
+                if (answer == System.Windows.Forms.DialogResult.Yes)
                 {
                     textBox1.AppendText("读取FLASH失败,原因为编程器进入编程模式失败," + "问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,您选择继续" + System.Environment.NewLine);
                     return true;
@@ -763,9 +763,9 @@ namespace minotro
                 }
                 else
                 {
-                    System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("写入FLASH失败,编程器对进入编程模式失败.\r\n问题出在目标板上,或编程速度设置过高.是否继续呢?",
+                    System.Windows.Forms.DialogResult answer = System.Windows.Forms.MessageBox.Show("写入FLASH失败,编程器对进入编程模式失败.\r\n问题出在目标板上,或编程速度设置过高.是否继续呢?",
                     "轩微科技提醒您:", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
-                    if (nkh == System.Windows.Forms.DialogResult.Yes)
+                    if (answer == System.Windows.Forms.DialogResult.Yes)
                     {
                         
                         textBox1.AppendText("写入FLASH失败,原因为编程器进入编程模式失败," + "问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,您选择继续." + System.Environment.NewLine);
@@ -783,9 +783,9 @@ namespace minotro
             }
             else
             {
-                System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("您没有载入FLASH数据文件,不能写入,是否继续呢?",
+                System.Windows.Forms.DialogResult answer = System.Windows.Forms.MessageBox.Show("您没有载入FLASH数据文件,不能写入,是否继续呢?",
                     "轩微科技提醒您:", System.Windows.Forms.MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
-                if (nkh != System.Windows.Forms.DialogResult.Yes)
+                if (answer != System.Windows.Forms.DialogResult.Yes)
                 {
                     
                     textBox1.AppendText("FLASH写入失败,原因为您没有加载数据.您选择不再继续.\r\n");
@@ -829,9 +829,9 @@ namespace minotro
                     }
                     else
                     {
-                        System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("FLASH数据校验没通过,是否继续呢?(这也可能是您勾选了输出时钟输出,但又把时钟线接地了或编程速度设置太高所致哦.是否继续呢?)",
+                        System.Windows.Forms.DialogResult answer = System.Windows.Forms.MessageBox.Show("FLASH数据校验没通过,是否继续呢?(这也可能是您勾选了输出时钟输出,但又把时钟线接地了或编程速度设置太高所致哦.是否继续呢?)",
                             "轩微科技提醒您:", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
-                        if (nkh == System.Windows.Forms.DialogResult.Yes)
+                        if (answer == System.Windows.Forms.DialogResult.Yes)
                         {
                             
                             textBox1.AppendText("FLASH数据校验没通过,您选择继续.\r\n");
@@ -850,9 +850,9 @@ namespace minotro
             }
             else
             {
-                System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("数据校验无法执行,原因为您未加载模板FLASH数据,是否继续呢?",
+                System.Windows.Forms.DialogResult answer = System.Windows.Forms.MessageBox.Show("数据校验无法执行,原因为您未加载模板FLASH数据,是否继续呢?",
                     "轩微科技提醒您:", System.Windows.Forms.MessageBoxButtons.YesNo, MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button2);
-                if (nkh == System.Windows.Forms.DialogResult.Yes)
+                if (answer == System.Windows.Forms.DialogResult.Yes)
                 {
                     
                     textBox1.AppendText("数据校验无法执行,原因为您未加载模板FLASH数据,您选择继续.\r\n");
@@ -905,9 +905,9 @@ namespace minotro
             int lockByte = progFor51.readLockByte(fuseEditer.fuseConfigToolForm.chip.cmdAndDataPositionForProgd);
             if (lockByte == 1000)
             {
-                System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("读加密字节失败了,原因为编程器进入编程模式失败,问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,是否继续呢?",
+                System.Windows.Forms.DialogResult answer = System.Windows.Forms.MessageBox.Show("读加密字节失败了,原因为编程器进入编程模式失败,问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,是否继续呢?",
                 "轩微科技提醒您:", System.Windows.Forms.MessageBoxButtons.YesNo, MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button2);
-                if (nkh == System.Windows.Forms.DialogResult.Yes)
+                if (answer == System.Windows.Forms.DialogResult.Yes)
                 {
                     
                     textBox1.AppendText("读加密字节失败了,原因为编程器进入编程模式失败,问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,您选择继续." + System.Environment.NewLine);
@@ -937,9 +937,9 @@ namespace minotro
         {
             if (!progFor51.writeLockByte(fuseEditer1.fuseConfigToolForm.chip.cmdAndDataPositionForProgd, fuseEditer1.fuseConfigToolForm.LockByte, false))
             {
-                System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("写加密字节失败了,原因为编程器进入编程模式失败,问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,是否继续呢?",
+                System.Windows.Forms.DialogResult answer = System.Windows.Forms.MessageBox.Show("写加密字节失败了,原因为编程器进入编程模式失败,问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,是否继续呢?",
                 "轩微科技提醒您:", System.Windows.Forms.MessageBoxButtons.YesNo, MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button2);
-                if (nkh == System.Windows.Forms.DialogResult.Yes)
+                if (answer == System.Windows.Forms.DialogResult.Yes)
                 {
                     textBox1.AppendText("写加密字节失败了,原因为编程器进入编程模式失败,问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,您选择继续." + System.Environment.NewLine);
                     return true;
@@ -995,9 +995,9 @@ namespace minotro
         {
             if (!progForAVR.chipErase(false))
             {
-                System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("芯片擦除失败,原因为编程器对进入编程模式失败.问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,是否继续呢?",
+                System.Windows.Forms.DialogResult answer = System.Windows.Forms.MessageBox.Show("芯片擦除失败,原因为编程器对进入编程模式失败.问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,是否继续呢?",
                     "轩微科技提醒您:", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
-                if (nkh != System.Windows.Forms.DialogResult.Yes)
+                if (answer != System.Windows.Forms.DialogResult.Yes)
                 {
                     textBox1.AppendText("擦除失败,原因为编程器对进入编程模式失败.问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,您选择不再继续." + System.Environment.NewLine);
                     return false;
@@ -1029,9 +1029,9 @@ namespace minotro
                 {
                     if (chipId == "")
                     {
-                        System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("读芯片识别字失败,原因为编程器对进入编程模式失败.问题出在目标板上,或编程速度设置过高,或选择错了目标芯片.是否继续呢?",
+                        System.Windows.Forms.DialogResult answer = System.Windows.Forms.MessageBox.Show("读芯片识别字失败,原因为编程器对进入编程模式失败.问题出在目标板上,或编程速度设置过高,或选择错了目标芯片.是否继续呢?",
                             "轩微科技提醒您:", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
-                        if (nkh != System.Windows.Forms.DialogResult.Yes)
+                        if (answer != System.Windows.Forms.DialogResult.Yes)
                         {
                             textBox1.AppendText("读芯片识别字失败,原因为编程器对进入编程模式失败.问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,您选择不再继续.\r\n");
                             return false;
@@ -1044,9 +1044,9 @@ namespace minotro
                     }
                     else
                     {
-                        System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("读芯片识别字结束,值为:" + chipId + ",与选定芯片不一致,是否继续?",
+                        System.Windows.Forms.DialogResult answer = System.Windows.Forms.MessageBox.Show("读芯片识别字结束,值为:" + chipId + ",与选定芯片不一致,是否继续?",
                             "轩微科技提醒您", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button2);
-                        if (nkh != System.Windows.Forms.DialogResult.Yes)
+                        if (answer != System.Windows.Forms.DialogResult.Yes)
                         {
                             textBox1.AppendText("读芯片识别字结束,值为:" + chipId + ",与选定芯片不一致,您选择不再继续.\r\n");
                             return false;
@@ -1078,9 +1078,9 @@ namespace minotro
             if (!progForAVR.emptyCheck(fuseEditer1.fuseConfigToolForm.chip.chipFlashSize, false)
                 && !progForAVR.emptyCheck(fuseEditer1.fuseConfigToolForm.chip.chipFlashSize, true))
             {
-                System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("芯片非空,是否继续?",
+                System.Windows.Forms.DialogResult answer = System.Windows.Forms.MessageBox.Show("芯片非空,是否继续?",
                    "轩微科技提醒您:", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
-                if (nkh != System.Windows.Forms.DialogResult.Yes)
+                if (answer != System.Windows.Forms.DialogResult.Yes)
                 {
                     textBox1.AppendText("芯片非空,您选择不再继续.\r\n");
                     return false;
@@ -1107,9 +1107,9 @@ namespace minotro
             List<OscCal> oscCalList = progForAVR.readOscCal(fuseEditer.fuseConfigToolForm.chip.chipOscCal);
             if (oscCalList == null)
             {
-                System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("读RC振荡器校准值失败了,原因为编程器进入编程模式失败,问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,是否继续呢?",
+                System.Windows.Forms.DialogResult answer = System.Windows.Forms.MessageBox.Show("读RC振荡器校准值失败了,原因为编程器进入编程模式失败,问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,是否继续呢?",
                 "轩微科技提醒您:", System.Windows.Forms.MessageBoxButtons.YesNo, MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button2);
-                if (nkh == System.Windows.Forms.DialogResult.Yes)
+                if (answer == System.Windows.Forms.DialogResult.Yes)
                 {
                     textBox1.AppendText("读RC振荡器校准值失败了,原因为编程器进入编程模式失败,问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,您选择继续." + System.Environment.NewLine);
                     return true;
@@ -1145,9 +1145,9 @@ namespace minotro
             }
             else
             {
-                System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("读取FLASH失败,编程器对进入编程模式失败.\r\n问题出在目标板上,或编程速度设置过高!是否继续呢?",
+                System.Windows.Forms.DialogResult answer = System.Windows.Forms.MessageBox.Show("读取FLASH失败,编程器对进入编程模式失败.\r\n问题出在目标板上,或编程速度设置过高!是否继续呢?",
                    "轩微科技提醒您:", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
-                if (nkh == System.Windows.Forms.DialogResult.Yes)
+                if (answer == System.Windows.Forms.DialogResult.Yes)
                 {
                     textBox1.AppendText("读取FLASH失败,原因为编程器进入编程模式失败," + "问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,您选择继续" + System.Environment.NewLine);
                     return true;
@@ -1173,9 +1173,9 @@ namespace minotro
                 }
                 else
                 {
-                    System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("写入FLASH失败,编程器对进入编程模式失败.\r\n问题出在目标板上,或编程速度设置过高.是否继续呢?",
+                    System.Windows.Forms.DialogResult answer = System.Windows.Forms.MessageBox.Show("写入FLASH失败,编程器对进入编程模式失败.\r\n问题出在目标板上,或编程速度设置过高.是否继续呢?",
                     "轩微科技提醒您:", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
-                    if (nkh == System.Windows.Forms.DialogResult.Yes)
+                    if (answer == System.Windows.Forms.DialogResult.Yes)
                     {
                         textBox1.AppendText("写入FLASH失败,原因为编程器进入编程模式失败," + "问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,您选择继续." + System.Environment.NewLine);
                         return true;
@@ -1189,9 +1189,9 @@ namespace minotro
             }
             else
             {
-                System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("您没有载入FLASH数据文件,不能写入,是否继续呢?",
+                System.Windows.Forms.DialogResult answer = System.Windows.Forms.MessageBox.Show("您没有载入FLASH数据文件,不能写入,是否继续呢?",
                     "轩微科技提醒您:", System.Windows.Forms.MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
-                if (nkh != System.Windows.Forms.DialogResult.Yes)
+                if (answer != System.Windows.Forms.DialogResult.Yes)
                 {
                     textBox1.AppendText("FLASH写入失败,原因为您没有加载数据.您选择不再继续.\r\n");
                     return false;
@@ -1231,9 +1231,9 @@ namespace minotro
                     }
                     else
                     {
-                        System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("FLASH数据校验没通过,是否继续呢?(这也可能是您勾选了输出时钟输出,但又把时钟线接地了或编程速度设置太高所致哦.是否继续呢?)",
+                        System.Windows.Forms.DialogResult answer = System.Windows.Forms.MessageBox.Show("FLASH数据校验没通过,是否继续呢?(这也可能是您勾选了输出时钟输出,但又把时钟线接地了或编程速度设置太高所致哦.是否继续呢?)",
                             "轩微科技提醒您:", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
-                        if (nkh == System.Windows.Forms.DialogResult.Yes)
+                        if (answer == System.Windows.Forms.DialogResult.Yes)
                         {
                             textBox1.AppendText("FLASH数据校验没通过,您选择继续.\r\n");
                             return true;
@@ -1248,9 +1248,9 @@ namespace minotro
             }
             else
             {
-                System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("数据校验无法执行,原因为您未加载模板FLASH数据,是否继续呢?",
+                System.Windows.Forms.DialogResult answer = System.Windows.Forms.MessageBox.Show("数据校验无法执行,原因为您未加载模板FLASH数据,是否继续呢?",
                     "轩微科技提醒您:", System.Windows.Forms.MessageBoxButtons.YesNo, MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button2);
-                if (nkh == System.Windows.Forms.DialogResult.Yes)
+                if (answer == System.Windows.Forms.DialogResult.Yes)
                 {
                     textBox1.AppendText("数据校验无法执行,原因为您未加载模板FLASH数据,您选择继续.\r\n");
                     return true;
@@ -1281,9 +1281,9 @@ namespace minotro
             }
             else
             {
-                System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("读取EEPROM失败,编程器对进入编程模式失败.\r\n问题出在目标板上,或编程速度设置过高!是否继续呢?",
+                System.Windows.Forms.DialogResult answer = System.Windows.Forms.MessageBox.Show("读取EEPROM失败,编程器对进入编程模式失败.\r\n问题出在目标板上,或编程速度设置过高!是否继续呢?",
                    "轩微科技提醒您:", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
-                if (nkh == System.Windows.Forms.DialogResult.Yes)
+                if (answer == System.Windows.Forms.DialogResult.Yes)
                 {
                     textBox1.AppendText("读取EEPROM失败,原因为编程器进入编程模式失败," + "问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,您选择继续" + System.Environment.NewLine);
                     return true;
@@ -1310,9 +1310,9 @@ namespace minotro
                 }
                 else
                 {
-                    System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("写入EEPROM失败,编程器对进入编程模式失败.\r\n问题出在目标板上,或编程速度设置过高.是否继续呢?",
+                    System.Windows.Forms.DialogResult answer = System.Windows.Forms.MessageBox.Show("写入EEPROM失败,编程器对进入编程模式失败.\r\n问题出在目标板上,或编程速度设置过高.是否继续呢?",
                     "轩微科技提醒您:", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
-                    if (nkh == System.Windows.Forms.DialogResult.Yes)
+                    if (answer == System.Windows.Forms.DialogResult.Yes)
                     {
                         textBox1.AppendText("写入EEPROM失败,原因为编程器进入编程模式失败," + "问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,您选择继续." + System.Environment.NewLine);
                         return true;
@@ -1326,9 +1326,9 @@ namespace minotro
             }
             else
             {
-                System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("您没有载入EEPROM数据文件,不能写入,是否继续呢?",
+                System.Windows.Forms.DialogResult answer = System.Windows.Forms.MessageBox.Show("您没有载入EEPROM数据文件,不能写入,是否继续呢?",
                     "轩微科技提醒您:", System.Windows.Forms.MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
-                if (nkh != System.Windows.Forms.DialogResult.Yes)
+                if (answer != System.Windows.Forms.DialogResult.Yes)
                 {
                     textBox1.AppendText("EEPROM写入失败,原因为您没有加载数据.您选择不再继续.\r\n");
                     return false;
@@ -1370,9 +1370,9 @@ namespace minotro
                     }
                     else if (goOn)
                     {
-                        System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("EEPROM数据校验没通过,是否继续呢?",
+                        System.Windows.Forms.DialogResult answer = System.Windows.Forms.MessageBox.Show("EEPROM数据校验没通过,是否继续呢?",
                             "轩微科技提醒您:", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
-                        if (nkh == System.Windows.Forms.DialogResult.Yes)
+                        if (answer == System.Windows.Forms.DialogResult.Yes)
                         {
                             textBox1.AppendText("EEPROM数据校验没通过,您选择继续.\r\n");
                             return true;
@@ -1392,9 +1392,9 @@ namespace minotro
             }
             else
             {
-                System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("数据校验无法执行,原因为您未加载模板EEPROM数据,是否继续呢?",
+                System.Windows.Forms.DialogResult answer = System.Windows.Forms.MessageBox.Show("数据校验无法执行,原因为您未加载模板EEPROM数据,是否继续呢?",
                     "轩微科技提醒您:", System.Windows.Forms.MessageBoxButtons.YesNo, MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button2);
-                if (nkh == System.Windows.Forms.DialogResult.Yes)
+                if (answer == System.Windows.Forms.DialogResult.Yes)
                 {
                     textBox1.AppendText("数据校验无法执行,原因为您未加载模板EEPROM数据,您选择继续.\r\n");
                     return true;
@@ -1416,9 +1416,9 @@ namespace minotro
             int lockByte = progForAVR.readLockByte(fuseEditer.fuseConfigToolForm.chip.cmdAndDataPositionForProgd);
             if (lockByte == 1000)
             {
-                System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("读加密字节失败了,原因为编程器进入编程模式失败,问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,是否继续呢?",
+                System.Windows.Forms.DialogResult answer = System.Windows.Forms.MessageBox.Show("读加密字节失败了,原因为编程器进入编程模式失败,问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,是否继续呢?",
                 "轩微科技提醒您:", System.Windows.Forms.MessageBoxButtons.YesNo, MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button2);
-                if (nkh == System.Windows.Forms.DialogResult.Yes)
+                if (answer == System.Windows.Forms.DialogResult.Yes)
                 {
                     textBox1.AppendText("读加密字节失败了,原因为编程器进入编程模式失败,问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,您选择继续." + System.Environment.NewLine);
                     return true;
@@ -1444,9 +1444,9 @@ namespace minotro
         {
             if (!progForAVR.writeLockByte(fuseEditer1.fuseConfigToolForm.chip.cmdAndDataPositionForProgd, fuseEditer1.fuseConfigToolForm.LockByte, false))
             {
-                System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("写加密字节失败了,原因为编程器进入编程模式失败,问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,是否继续呢?",
+                System.Windows.Forms.DialogResult answer = System.Windows.Forms.MessageBox.Show("写加密字节失败了,原因为编程器进入编程模式失败,问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,是否继续呢?",
                 "轩微科技提醒您:", System.Windows.Forms.MessageBoxButtons.YesNo, MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button2);
-                if (nkh == System.Windows.Forms.DialogResult.Yes)
+                if (answer == System.Windows.Forms.DialogResult.Yes)
                 {
                     textBox1.AppendText("写加密字节失败了,原因为编程器进入编程模式失败,问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,您选择继续." + System.Environment.NewLine);
                     return true;
@@ -1502,9 +1502,9 @@ namespace minotro
             }
             if (!ok)
             {
-                System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("写熔丝失败了,原因为编程器进入编程模式失败,问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,是否继续呢?",
+                System.Windows.Forms.DialogResult answer = System.Windows.Forms.MessageBox.Show("写熔丝失败了,原因为编程器进入编程模式失败,问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,是否继续呢?",
                 "轩微科技提醒您:", System.Windows.Forms.MessageBoxButtons.YesNo, MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button2);
-                if (nkh == System.Windows.Forms.DialogResult.Yes)
+                if (answer == System.Windows.Forms.DialogResult.Yes)
                 {
                     textBox1.AppendText("写熔丝失败了,原因为编程器进入编程模式失败,问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,您选择继续." + System.Environment.NewLine);
                     return true;
@@ -1539,9 +1539,9 @@ namespace minotro
             }
             if (!ok)
             {
-                System.Windows.Forms.DialogResult nkh = System.Windows.Forms.MessageBox.Show("预写熔丝失败了,原因为编程器进入编程模式失败,问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,是否继续呢?",
+                System.Windows.Forms.DialogResult answer = System.Windows.Forms.MessageBox.Show("预写熔丝失败了,原因为编程器进入编程模式失败,问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,是否继续呢?",
                 "轩微科技提醒您:", System.Windows.Forms.MessageBoxButtons.YesNo, MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button2);
-                if (nkh == System.Windows.Forms.DialogResult.Yes)
+                if (answer == System.Windows.Forms.DialogResult.Yes)
                 {
                     textBox1.AppendText("预写熔丝失败了,原因为编程器进入编程模式失败,问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,您选择继续." + System.Environment.NewLine);
                     return true;
