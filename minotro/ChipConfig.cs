@@ -8,12 +8,12 @@ namespace minotro
    /// </summary>
    internal class ChipConfig
     {
-        private String classNmae;
+        private String className;
 
         public String ClassName
         {
-            get { return classNmae; }
-            set { classNmae = value; }
+            get { return className; }
+            set { className = value; }
         }
         private String typeName;
 
