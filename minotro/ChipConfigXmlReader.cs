@@ -75,7 +75,7 @@ namespace minotro
                 object toBeConvertedProject = "";
                 // The property is fetched by name through reflection, so renaming the "config"
                 // resource breaks only at run time.
-                toBeConvertedProject = (System.Object)resources.GetType().GetProperty("config").GetValue(toBeConvertedProject, null);
+                toBeConvertedProject = resources.GetType().GetProperty("config").GetValue(toBeConvertedProject, null);
 
                 TextReader tr = new StringReader(toBeConvertedProject.ToString());
                 configXDocument = XDocument.Load(tr);
