@@ -72,12 +72,12 @@ namespace minotro
             try
             {
                 minotro.Properties.Resources resources = new minotro.Properties.Resources();
-                object toBeConvertedProject = "";
+                object configText = "";
                 // The property is fetched by name through reflection, so renaming the "config"
                 // resource breaks only at run time.
-                toBeConvertedProject = resources.GetType().GetProperty("config").GetValue(toBeConvertedProject, null);
+                configText = resources.GetType().GetProperty("config").GetValue(configText, null);
 
-                TextReader tr = new StringReader(toBeConvertedProject.ToString());
+                TextReader tr = new StringReader(configText.ToString());
                 configXDocument = XDocument.Load(tr);
                 if (configXDocument != null)
                 {
