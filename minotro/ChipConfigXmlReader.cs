@@ -134,31 +134,31 @@ namespace minotro
                     string tempPagesize = null;
                     string tempXmlName = null;
 
-                    var xmlElements = from xmlElelment in this.configXDocument.Element("CONFIG").Elements() where (xmlElelment.Name != null) select xmlElelment;
+                    var xmlElements = from element in this.configXDocument.Element("CONFIG").Elements() where (element.Name != null) select element;
                     foreach (var xmlElement in xmlElements)
                     {
                         // With several NAME children, the last one wins.
-                        var classAtrributes1 = from itAttribute in xmlElement.Elements() where (itAttribute.Name == "NAME") select itAttribute;
-                        foreach (var classAtrribute in classAtrributes1)
+                        var classNameElements = from child in xmlElement.Elements() where (child.Name == "NAME") select child;
+                        foreach (var classNameElement in classNameElements)
                         {
-                            tempClassName = classAtrribute.Value;
+                            tempClassName = classNameElement.Value;
                         }
 
                         // Every child other than NAME counts as a type, and under it every child
                         // other than NAME counts as a device.
-                        var typeValues = from allValues in xmlElement.Elements() where (allValues.Name != "NAME") select allValues;
+                        var typeValues = from child in xmlElement.Elements() where (child.Name != "NAME") select child;
                         foreach (var typeValue in typeValues)
                         {
-                            var typeAttribute = from itAttribute in typeValue.Elements() where (itAttribute.Name == "NAME") select itAttribute;
-                            foreach (var item in typeAttribute)
+                            var typeNameElements = from child in typeValue.Elements() where (child.Name == "NAME") select child;
+                            foreach (var typeNameElement in typeNameElements)
                             {
-                                tempTypeName = item.Value;
+                                tempTypeName = typeNameElement.Value;
                             }
 
-                            var allValues1 = from allValues in typeValue.Elements() where (allValues.Name != "NAME") select allValues;
-                            foreach (var allValue in allValues1)
+                            var deviceElements = from child in typeValue.Elements() where (child.Name != "NAME") select child;
+                            foreach (var deviceElement in deviceElements)
                             {
-                                var devices = from device in allValue.Elements() select device;
+                                var devices = from device in deviceElement.Elements() select device;
                                 foreach (var device in devices)
                                 {
                                     if (device.Name == "NAME")
