@@ -158,40 +158,40 @@ namespace minotro
                             var deviceElements = from child in typeValue.Elements() where (child.Name != "NAME") select child;
                             foreach (var deviceElement in deviceElements)
                             {
-                                var devices = from device in deviceElement.Elements() select device;
-                                foreach (var device in devices)
+                                var properties = from property in deviceElement.Elements() select property;
+                                foreach (var property in properties)
                                 {
-                                    if (device.Name == "NAME")
+                                    if (property.Name == "NAME")
                                     {
-                                        tempPartName = device.Value;
+                                        tempPartName = property.Value;
                                     }
-                                    else if (device.Name == "prgClass")
+                                    else if (property.Name == "prgClass")
                                     {
-                                        tempPrgClass = device.Value;
+                                        tempPrgClass = property.Value;
                                     }
-                                    else if (device.Name == "ChipClass")
+                                    else if (property.Name == "ChipClass")
                                     {
-                                        tempChipClass = device.Value;
+                                        tempChipClass = property.Value;
                                     }
-                                    else if (device.Name == "SubClass")
+                                    else if (property.Name == "SubClass")
                                     {
-                                        tempSubClass = device.Value;
+                                        tempSubClass = property.Value;
                                     }
-                                    else if (device.Name == "ZIFNO")
+                                    else if (property.Name == "ZIFNO")
                                     {
-                                        tempZIFNO = device.Value;
+                                        tempZIFNO = property.Value;
                                     }
-                                    else if (device.Name == "flashsize")
+                                    else if (property.Name == "flashsize")
                                     {
-                                        tempFlashsize = device.Value;
+                                        tempFlashsize = property.Value;
                                     }
-                                    else if (device.Name == "pagesize")
+                                    else if (property.Name == "pagesize")
                                     {
-                                        tempPagesize = device.Value;
+                                        tempPagesize = property.Value;
                                     }
-                                    else if (device.Name == "XmlName")
+                                    else if (property.Name == "XmlName")
                                     {
-                                        tempXmlName = device.Value;
+                                        tempXmlName = property.Value;
                                     }
                                 }
                                 chipConfig.ClassName = tempClassName;
