@@ -17,9 +17,9 @@ namespace minotro
             Application.SetCompatibleTextRenderingDefault(false);
             // Any other process this check accepts is killed before the window opens, so the new
             // copy replaces the running one instead of exiting.
-            Process iCurrent = RunningInstance();
-            if (iCurrent != null) {
-               iCurrent.Kill();
+            Process otherInstance = RunningInstance();
+            if (otherInstance != null) {
+               otherInstance.Kill();
             }
             Application.Run(new RenroLioProgPlatform());
         }
