@@ -87,20 +87,20 @@ namespace DriverInstaller
             //  指定应当启动设备枚举
             InfWizard.WizardClassHelpers.DeviceSelectionHelper.EnumerateDevices(DevEnumInfo);
 
-            foreach (InfWizard.WizardClassHelpers.DeviceItem di in list)
+            foreach (InfWizard.WizardClassHelpers.DeviceItem device in list)
             {
-                di.ResetDirty();
-                if (di.VendorID.ToLower().Contains("0x16c0") && di.ProductID.ToLower().Contains("0x05dc"))//检测到USBasp设备
+                device.ResetDirty();
+                if (device.VendorID.ToLower().Contains("0x16c0") && device.ProductID.ToLower().Contains("0x05dc"))//检测到USBasp设备
                 {
                     // A matching device whose manufacturer lacks this string came from a different
                     // setup file, so it still needs this driver.
-                    if (di.Manufacturer.ToLower().Contains("welretia")==false)//不是驱动程序文件中的设备
+                    if (device.Manufacturer.ToLower().Contains("welretia")==false)//不是驱动程序文件中的设备
                         return true;
                     // Driverless devices, and devices bound to any service other than libusb0,
                     // need installation.
-                    if (!(di.mDriverless == false && di.mServiceName.ToLower().Contains("libusb0")))//驱动程序不是libusb0
+                    if (!(device.mDriverless == false && device.mServiceName.ToLower().Contains("libusb0")))//驱动程序不是libusb0
                         return true;
-                    if (di.mServiceName.ToLower().Contains("libusb0") && LibUsbDotNet.UsbDevice.KernelVersion.ToString() != "1.2.2.0")
+                    if (device.mServiceName.ToLower().Contains("libusb0") && LibUsbDotNet.UsbDevice.KernelVersion.ToString() != "1.2.2.0")
                     {//libusb 1.2.2.0驱动程序不会出现上面的问题
                         return true;
                     }
