@@ -121,16 +121,16 @@ namespace DriverInstaller
             {
                 infFilePath = Application.StartupPath + "\\" + infName;
                 System.IO.TextReader tr = new System.IO.StreamReader(infFilePath);
-                string infTest = tr.ReadToEnd().ToUpper();
+                string infText = tr.ReadToEnd().ToUpper();
                 tr.Close();
 
                 System.Text.RegularExpressions.Regex r;
                 r = new System.Text.RegularExpressions.Regex("VID_[A-Z0-9_][A-Z0-9_][A-Z0-9_][A-Z0-9_]");
                 // The text was upper-cased, so lowercase hex still matches. Only the first match
                 // is used, e.g. "VID_16C0" becomes 0x16C0 = 5824.
-                vid = Convert.ToInt32(r.Matches(infTest)[0].Value.Replace("VID_", ""), 16);
+                vid = Convert.ToInt32(r.Matches(infText)[0].Value.Replace("VID_", ""), 16);
                 r = new System.Text.RegularExpressions.Regex("PID_[A-Z0-9_][A-Z0-9_][A-Z0-9_][A-Z0-9_]");
-                pid = Convert.ToInt32(r.Matches(infTest)[0].Value.Replace("PID_", ""), 16);
+                pid = Convert.ToInt32(r.Matches(infText)[0].Value.Replace("PID_", ""), 16);
                 return true;
             }
             catch (Exception)
