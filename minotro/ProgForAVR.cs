@@ -90,8 +90,7 @@ namespace minotro
 
             // Identification always runs at PROG_SPEED_0. The caller's speed is saved here and
             // must be restored before every return, including the failure path.
-            ProgSpeed progSpeedTemp = (ProgSpeed)0;
-            progSpeedTemp = progSpeed;
+            ProgSpeed progSpeedTemp = progSpeed;
             progSpeed = ProgSpeed.PROG_SPEED_0;
             Byte[] data = new Byte[4];
             data[3] = 30;
@@ -154,8 +153,7 @@ namespace minotro
             processTimer.start();
 
             // Erase runs at PROG_SPEED_0, and the caller's speed is restored on both exits.
-            ProgSpeed progSpeedTemp = (ProgSpeed)0;
-            progSpeedTemp = progSpeed;
+            ProgSpeed progSpeedTemp = progSpeed;
             progSpeed = ProgSpeed.PROG_SPEED_0;
             Byte[] data = new Byte[4];
             progConnect(progSpeed, ProgChipType.PROG_CHIPTYPE_AVR);
@@ -1203,8 +1201,7 @@ namespace minotro
             processTimer.start();
 
             // Runs at PROG_SPEED_0 and restores the caller's speed on every exit.
-            ProgSpeed progSpeedTemp = (ProgSpeed)0;
-            progSpeedTemp = progSpeed;
+            ProgSpeed progSpeedTemp = progSpeed;
             progSpeed = ProgSpeed.PROG_SPEED_0;
             Byte[] data = new Byte[4];
             data[0] = data[1] = data[2] = data[3] = 0xFF;
@@ -1262,8 +1259,7 @@ namespace minotro
         {
             processTimer.start();
 
-            ProgSpeed progSpeedTemp = (ProgSpeed)0;
-            progSpeedTemp = progSpeed;
+            ProgSpeed progSpeedTemp = progSpeed;
             progSpeed = ProgSpeed.PROG_SPEED_0;
             Byte[] data = new Byte[4];
             data[0] = data[1] = data[2] = data[3] = 0xFF;
@@ -1318,8 +1314,7 @@ namespace minotro
         {
             processTimer.start();
 
-            ProgSpeed progSpeedTemp = (ProgSpeed)0;
-            progSpeedTemp = progSpeed;
+            ProgSpeed progSpeedTemp = progSpeed;
             progSpeed = ProgSpeed.PROG_SPEED_0;
             Byte[] data = new Byte[4];
             data[0] = data[1] = data[2] = data[3] = 0xFF;
@@ -1374,8 +1369,7 @@ namespace minotro
         {
             processTimer.start();
 
-            ProgSpeed progSpeedTemp = (ProgSpeed)0;
-            progSpeedTemp = progSpeed;
+            ProgSpeed progSpeedTemp = progSpeed;
             progSpeed = ProgSpeed.PROG_SPEED_0;
             Byte[] data = new Byte[4];
             data[0] = data[1] = data[2] = data[3] = 0xFF;
