@@ -93,7 +93,6 @@ namespace minotro
             ProgSpeed progSpeedTemp = progSpeed;
             progSpeed = ProgSpeed.PROG_SPEED_0;
             Byte[] data = new Byte[4];
-            data[3] = 30;
             string chipId = "";
             progConnect(progSpeed, ProgChipType.PROG_CHIPTYPE_AVR);
             // Up to three connect and enable attempts are made before giving up.
@@ -124,7 +123,6 @@ namespace minotro
             {
                 if (data[3] == 0)
                 {
-                    data[3] = 0;
                     data = progTransmit(0x30, 0x00, 0x00, 0x00);
                 }
             }
@@ -307,7 +305,6 @@ namespace minotro
                 }
                 controlOut(0x09, (Int16)(Byte)i, (Int16)(Byte)(i / 256), (Int16)(Byte)(i / 65536), (Int16)(Byte)(i / 16777216), 10000);
                 controlIn(0x04, 0x00, 0x00, 0x00, 0x00, buf, 10000);
-                j = 0;
                 for (; j < 128; j++)
                 {
                     flashData[i + j] = buf[j];
@@ -376,7 +373,6 @@ namespace minotro
             {
                 Int32 j = 0;
                 byte[] buf = new byte[onceSize];
-                j = 0;
                 // Pre-fills the chunk with 0xFF so bytes past the end of the image are written as
                 // erased flash.
                 while (j < onceSize)
@@ -465,7 +461,6 @@ namespace minotro
                 // operations, here built with masks and shifts.
                 controlOut(0x09, (Int16)(Byte)((address) & 0xFF), (Int16)(Byte)((address & 0xFF00) >> 8), (Int16)(Byte)((address & 0xFF0000) >> 16), (Int16)(Byte)((address & 0xFF000000) >> 24), 10000);
                 controlIn(0x04, 0x0, 0x00, 0x00, 0x00, buf, 10000);
-                j = 0;
                 for (; j < 128; j++)
                 {
                     if (address + j == size)
@@ -514,7 +509,6 @@ namespace minotro
                                 // address bytes, and the 0x03 range select is sent for every
                                 // block.
                                 controlIn(0x04, (Byte)(address & 0xFF), (Byte)((address & 0xFF00) >> 8), 0x00, 0x00, buf, 10000);
-                                j = 0;
                                 for (; j < 128; j++)
                                 {
                                     if (address + j == size)
@@ -606,7 +600,6 @@ namespace minotro
                 }
                 controlOut(0x09, (Int16)(Byte)((address) & 0xFF), (Int16)(Byte)((address & 0xFF00) >> 8), (Int16)(Byte)((address & 0xFF0000) >> 16), (Int16)(Byte)((address & 0xFF000000) >> 24), 10000);
                 controlIn(0x04, 0x0, 0x00, 0x00, 0x00, buf, 10000);
-                j = 0;
                 for (; j < 128; j++)
                 {
                     if (address + j == size)
@@ -652,7 +645,6 @@ namespace minotro
                                 }
                                 controlOut(0x09, (Int16)(Byte)((address) & 0xFF), (Int16)(Byte)((address & 0xFF00) >> 8), (Int16)(Byte)((address & 0xFF0000) >> 16), (Int16)(Byte)((address & 0xFF000000) >> 24), 10000);
                                 controlIn(0x04, (Byte)(address & 0xFF), (Byte)((address & 0xFF00) >> 8), 0x00, 0x00, buf, 10000);
-                                j = 0;
                                 for (; j < 128; j++)
                                 {
                                     if (address + j == size)
@@ -738,7 +730,6 @@ namespace minotro
                 // then the low byte again, then bits 16..23.
                 controlOut(0x09, (Int16)(Byte)((i) & 0xFF), (Int16)(Byte)((i & 0xFF00) >> 8), (Int16)(Byte)((i & 0xFF) >> 0), (Int16)(Byte)((i & 0xFF0000) >> 16), 10000);
                 controlIn(0x07, 0x0, 0x00, 0x00, 0x00, buf, 10000);
-                j = 0;
                 for (; j < 128; j++)
                 {
                     // Writes past the end of eepromData are swallowed, so a length that is not a
@@ -859,7 +850,6 @@ namespace minotro
                 // again, then bits 16..23.
                 controlOut(0x09, (Int16)(Byte)((address) & 0xFF), (Int16)(Byte)((address & 0xFF00) >> 8), (Int16)(Byte)((address & 0xFF) >> 0), (Int16)(Byte)((address & 0xFF0000) >> 16), 10000);
                 controlIn(0x07, 0x0, 0x00, 0x00, 0x00, buf, 10000);
-                j = 0;
                 for (; j < 128; j++)
                 {
                     if (address + j == size)
@@ -894,7 +884,6 @@ namespace minotro
                                 j = 0;
                                 buf = new byte[128];
                                 controlIn(0x07, (Byte)(address & 0xFF), (Byte)((address & 0xFF00) >> 8), 0x00, 0x00, buf, 10000);
-                                j = 0;
                                 for (; j < 128; j++)
                                 {
                                     if (address + j == size)
