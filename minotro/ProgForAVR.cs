@@ -228,15 +228,15 @@ namespace minotro
                 // field; below that it is sent with 0x00. It is sent again before every block.
                 if (i >= 0x00020000)
                 {
-                    controlIn(0x03, 0x4d, 0x00, 0x01, 0x00, new Byte[4], 10000);
+                    controlIn((byte)ProgCmd.USBASP_FUNC_TRANSMIT, 0x4d, 0x00, 0x01, 0x00, new Byte[4], 10000);
                 }
                 else
                 {
-                    controlIn(0x03, 0x4d, 0x00, 0x00, 0x00, new Byte[4], 10000);
+                    controlIn((byte)ProgCmd.USBASP_FUNC_TRANSMIT, 0x4d, 0x00, 0x00, 0x00, new Byte[4], 10000);
                 }
                 //set address
-                controlOut(0x09, (Int16)(Byte)(i), (Int16)(Byte)(i / 256), (Int16)(Byte)(i / 65536), (Int16)(Byte)(i / 16777216), 10000);
-                controlIn(0x04, 0x00, 0x00, 0x00, 0x00, buf, 10000);
+                controlOut((byte)ProgCmd.USBASP_FUNC_SETLONGADDRESS, (Int16)(Byte)(i), (Int16)(Byte)(i / 256), (Int16)(Byte)(i / 65536), (Int16)(Byte)(i / 16777216), 10000);
+                controlIn((byte)ProgCmd.USBASP_FUNC_READFLASH, 0x00, 0x00, 0x00, 0x00, buf, 10000);
                 for (Int32 j = 0; j < 128; j++)
                 {
                     Byte flashByte = buf[j];
@@ -293,7 +293,7 @@ namespace minotro
             // Selects the low 0x20000 range once before the loop. The high range is selected per
             // block once i reaches 0x20000, and the loop never switches back because addresses
             // only grow.
-            controlIn(0x03, 0x4d, 0x00, 0x00, 0x00, new Byte[4], 10000);
+            controlIn((byte)ProgCmd.USBASP_FUNC_TRANSMIT, 0x4d, 0x00, 0x00, 0x00, new Byte[4], 10000);
             for (Int32 i = 0; i < size; i += 128)
             {
                 Int32 j = 0;
@@ -301,10 +301,10 @@ namespace minotro
 
                 if (i >= 0x00020000)
                 {
-                    controlIn(0x03, 0x4d, 0x00, 0x01, 0x00, new Byte[4], 10000);
+                    controlIn((byte)ProgCmd.USBASP_FUNC_TRANSMIT, 0x4d, 0x00, 0x01, 0x00, new Byte[4], 10000);
                 }
-                controlOut(0x09, (Int16)(Byte)i, (Int16)(Byte)(i / 256), (Int16)(Byte)(i / 65536), (Int16)(Byte)(i / 16777216), 10000);
-                controlIn(0x04, 0x00, 0x00, 0x00, 0x00, buf, 10000);
+                controlOut((byte)ProgCmd.USBASP_FUNC_SETLONGADDRESS, (Int16)(Byte)i, (Int16)(Byte)(i / 256), (Int16)(Byte)(i / 65536), (Int16)(Byte)(i / 16777216), 10000);
+                controlIn((byte)ProgCmd.USBASP_FUNC_READFLASH, 0x00, 0x00, 0x00, 0x00, buf, 10000);
                 for (; j < 128; j++)
                 {
                     flashData[i + j] = buf[j];
@@ -396,16 +396,16 @@ namespace minotro
                 // range is not selected explicitly before the first chunk here.
                 if (i >= 0x00020000)
                 {
-                    controlIn(0x03, 0x4d, 0x00, 0x01, 0x00, new Byte[4], 10000);
+                    controlIn((byte)ProgCmd.USBASP_FUNC_TRANSMIT, 0x4d, 0x00, 0x01, 0x00, new Byte[4], 10000);
                 }
-                controlOut(0x09, (Int16)(Byte)((i) & 0xFF), (Int16)(Byte)((i / 256)), (Int16)(Byte)((i / 65536)), (Int16)(Byte)((i / 16777216)), 10000);
+                controlOut((byte)ProgCmd.USBASP_FUNC_SETLONGADDRESS, (Int16)(Byte)((i) & 0xFF), (Int16)(Byte)((i / 256)), (Int16)(Byte)((i / 65536)), (Int16)(Byte)((i / 16777216)), 10000);
                 RenroLioTimer timer = new RenroLioTimer();
                 // Waits 10 ms between setting the address and sending the data.
                 timer.delayInMs(10);
                 // pageSize is split across two fields. The third carries its low byte. The fourth
                 // carries pageSize bits 8..11 in its high nibble and the flags in its low nibble.
                 // For example, pageSize 256 on the last chunk gives 0x00 and 0x12.
-                controlOut(0x06, 0, 0, (Int16)(Byte)((pageSize & 0xFF)), (Int16)(Byte)(((pageSize >> 4) & 0xF0) | flags), buf, 10000);
+                controlOut((byte)ProgCmd.USBASP_FUNC_WRITEFLASH, 0, 0, (Int16)(Byte)((pageSize & 0xFF)), (Int16)(Byte)(((pageSize >> 4) & 0xF0) | flags), buf, 10000);
                 processValue = i * 100 / size;
                 // Advances by the full chunk even when the last chunk is partly padding, which
                 // ends the loop.
@@ -448,19 +448,19 @@ namespace minotro
                 }
             }
 
-            controlIn(0x03, 0x4d, 0x00, 0x00, 0x00, new Byte[4], 10000);
+            controlIn((byte)ProgCmd.USBASP_FUNC_TRANSMIT, 0x4d, 0x00, 0x00, 0x00, new Byte[4], 10000);
             for (Int32 address = 0; address < size; address += 128)
             {
                 Int32 j = 0;
                 byte[] buf = new byte[128];
                 if (address >= 0x00020000)
                 {
-                    controlIn(0x03, 0x4d, 0x00, 0x01, 0x00, new Byte[4], 10000);
+                    controlIn((byte)ProgCmd.USBASP_FUNC_TRANSMIT, 0x4d, 0x00, 0x01, 0x00, new Byte[4], 10000);
                 }
                 // Same four-byte, least-significant-first address encoding as in the other
                 // operations, here built with masks and shifts.
-                controlOut(0x09, (Int16)(Byte)((address) & 0xFF), (Int16)(Byte)((address & 0xFF00) >> 8), (Int16)(Byte)((address & 0xFF0000) >> 16), (Int16)(Byte)((address & 0xFF000000) >> 24), 10000);
-                controlIn(0x04, 0x0, 0x00, 0x00, 0x00, buf, 10000);
+                controlOut((byte)ProgCmd.USBASP_FUNC_SETLONGADDRESS, (Int16)(Byte)((address) & 0xFF), (Int16)(Byte)((address & 0xFF00) >> 8), (Int16)(Byte)((address & 0xFF0000) >> 16), (Int16)(Byte)((address & 0xFF000000) >> 24), 10000);
+                controlIn((byte)ProgCmd.USBASP_FUNC_READFLASH, 0x0, 0x00, 0x00, 0x00, buf, 10000);
                 for (; j < 128; j++)
                 {
                     if (address + j == size)
@@ -498,17 +498,17 @@ namespace minotro
                                 buf = new byte[128];
                                 if (address >= 0x00020000)
                                 {
-                                    controlIn(0x03, 0x4d, 0x00, 0x01, 0x00, new Byte[4], 10000);
+                                    controlIn((byte)ProgCmd.USBASP_FUNC_TRANSMIT, 0x4d, 0x00, 0x01, 0x00, new Byte[4], 10000);
                                 }
                                 else
                                 {
-                                    controlIn(0x03, 0x4d, 0x00, 0x00, 0x00, new Byte[4], 10000);
+                                    controlIn((byte)ProgCmd.USBASP_FUNC_TRANSMIT, 0x4d, 0x00, 0x00, 0x00, new Byte[4], 10000);
                                 }
-                                controlOut(0x09, (Int16)(Byte)((address) & 0xFF), (Int16)(Byte)((address & 0xFF00) >> 8), (Int16)(Byte)((address & 0xFF0000) >> 16), (Int16)(Byte)((address & 0xFF000000) >> 24), 10000);
+                                controlOut((byte)ProgCmd.USBASP_FUNC_SETLONGADDRESS, (Int16)(Byte)((address) & 0xFF), (Int16)(Byte)((address & 0xFF00) >> 8), (Int16)(Byte)((address & 0xFF0000) >> 16), (Int16)(Byte)((address & 0xFF000000) >> 24), 10000);
                                 // In this second pass the read request also carries the low two
                                 // address bytes, and the 0x03 range select is sent for every
                                 // block.
-                                controlIn(0x04, (Byte)(address & 0xFF), (Byte)((address & 0xFF00) >> 8), 0x00, 0x00, buf, 10000);
+                                controlIn((byte)ProgCmd.USBASP_FUNC_READFLASH, (Byte)(address & 0xFF), (Byte)((address & 0xFF00) >> 8), 0x00, 0x00, buf, 10000);
                                 for (; j < 128; j++)
                                 {
                                     if (address + j == size)
@@ -589,17 +589,17 @@ namespace minotro
                 }
             }
 
-            controlIn(0x03, 0x4d, 0x00, 0x00, 0x00, new Byte[4], 10000);
+            controlIn((byte)ProgCmd.USBASP_FUNC_TRANSMIT, 0x4d, 0x00, 0x00, 0x00, new Byte[4], 10000);
             for (Int32 address = 0; address < size; address += 128)
             {
                 Int32 j = 0;
                 byte[] buf = new byte[128];
                 if (address >= 0x00020000)
                 {
-                    controlIn(0x03, 0x4d, 0x00, 0x01, 0x00, new Byte[4], 10000);
+                    controlIn((byte)ProgCmd.USBASP_FUNC_TRANSMIT, 0x4d, 0x00, 0x01, 0x00, new Byte[4], 10000);
                 }
-                controlOut(0x09, (Int16)(Byte)((address) & 0xFF), (Int16)(Byte)((address & 0xFF00) >> 8), (Int16)(Byte)((address & 0xFF0000) >> 16), (Int16)(Byte)((address & 0xFF000000) >> 24), 10000);
-                controlIn(0x04, 0x0, 0x00, 0x00, 0x00, buf, 10000);
+                controlOut((byte)ProgCmd.USBASP_FUNC_SETLONGADDRESS, (Int16)(Byte)((address) & 0xFF), (Int16)(Byte)((address & 0xFF00) >> 8), (Int16)(Byte)((address & 0xFF0000) >> 16), (Int16)(Byte)((address & 0xFF000000) >> 24), 10000);
+                controlIn((byte)ProgCmd.USBASP_FUNC_READFLASH, 0x0, 0x00, 0x00, 0x00, buf, 10000);
                 for (; j < 128; j++)
                 {
                     if (address + j == size)
@@ -637,14 +637,14 @@ namespace minotro
                                 buf = new byte[128];
                                 if (address >= 0x00020000)
                                 {
-                                    controlIn(0x03, 0x4d, 0x00, 0x01, 0x00, new Byte[4], 10000);
+                                    controlIn((byte)ProgCmd.USBASP_FUNC_TRANSMIT, 0x4d, 0x00, 0x01, 0x00, new Byte[4], 10000);
                                 }
                                 else
                                 {
-                                    controlIn(0x03, 0x4d, 0x00, 0x00, 0x00, new Byte[4], 10000);
+                                    controlIn((byte)ProgCmd.USBASP_FUNC_TRANSMIT, 0x4d, 0x00, 0x00, 0x00, new Byte[4], 10000);
                                 }
-                                controlOut(0x09, (Int16)(Byte)((address) & 0xFF), (Int16)(Byte)((address & 0xFF00) >> 8), (Int16)(Byte)((address & 0xFF0000) >> 16), (Int16)(Byte)((address & 0xFF000000) >> 24), 10000);
-                                controlIn(0x04, (Byte)(address & 0xFF), (Byte)((address & 0xFF00) >> 8), 0x00, 0x00, buf, 10000);
+                                controlOut((byte)ProgCmd.USBASP_FUNC_SETLONGADDRESS, (Int16)(Byte)((address) & 0xFF), (Int16)(Byte)((address & 0xFF00) >> 8), (Int16)(Byte)((address & 0xFF0000) >> 16), (Int16)(Byte)((address & 0xFF000000) >> 24), 10000);
+                                controlIn((byte)ProgCmd.USBASP_FUNC_READFLASH, (Byte)(address & 0xFF), (Byte)((address & 0xFF00) >> 8), 0x00, 0x00, buf, 10000);
                                 for (; j < 128; j++)
                                 {
                                     if (address + j == size)
@@ -728,8 +728,8 @@ namespace minotro
 
                 // The address fields differ from the flash encoding: low byte, then high byte,
                 // then the low byte again, then bits 16..23.
-                controlOut(0x09, (Int16)(Byte)((i) & 0xFF), (Int16)(Byte)((i & 0xFF00) >> 8), (Int16)(Byte)((i & 0xFF) >> 0), (Int16)(Byte)((i & 0xFF0000) >> 16), 10000);
-                controlIn(0x07, 0x0, 0x00, 0x00, 0x00, buf, 10000);
+                controlOut((byte)ProgCmd.USBASP_FUNC_SETLONGADDRESS, (Int16)(Byte)((i) & 0xFF), (Int16)(Byte)((i & 0xFF00) >> 8), (Int16)(Byte)((i & 0xFF) >> 0), (Int16)(Byte)((i & 0xFF0000) >> 16), 10000);
+                controlIn((byte)ProgCmd.USBASP_FUNC_READEEPROM, 0x0, 0x00, 0x00, 0x00, buf, 10000);
                 for (; j < 128; j++)
                 {
                     // Writes past the end of eepromData are swallowed, so a length that is not a
@@ -805,8 +805,8 @@ namespace minotro
                 // it because 32 + 32 >= 40.
                 if ((i + 32) >= size)
                     flags = (Byte)(flags | 0x02);
-                controlOut(0x09, (Int16)(Byte)((i) & 0xFF), (Int16)(Byte)(i / 256), (Int16)(Byte)(i / 65536), (Int16)(Byte)(i / 16777216), 10000);
-                controlOut(0x08, 0, 0, (Int16)(Byte)((pageSize & 0xFF)), (Int16)(Byte)(((pageSize >> 4) & 0xF0) | flags), buf, 10000);
+                controlOut((byte)ProgCmd.USBASP_FUNC_SETLONGADDRESS, (Int16)(Byte)((i) & 0xFF), (Int16)(Byte)(i / 256), (Int16)(Byte)(i / 65536), (Int16)(Byte)(i / 16777216), 10000);
+                controlOut((byte)ProgCmd.USBASP_FUNC_WRITEEEPROM, 0, 0, (Int16)(Byte)((pageSize & 0xFF)), (Int16)(Byte)(((pageSize >> 4) & 0xF0) | flags), buf, 10000);
                 i += 32;
             }
             processValue = 100;
@@ -848,8 +848,8 @@ namespace minotro
                 byte[] buf = new byte[128];
                 // Uses the EEPROM address layout from readEeprom: low byte, high byte, low byte
                 // again, then bits 16..23.
-                controlOut(0x09, (Int16)(Byte)((address) & 0xFF), (Int16)(Byte)((address & 0xFF00) >> 8), (Int16)(Byte)((address & 0xFF) >> 0), (Int16)(Byte)((address & 0xFF0000) >> 16), 10000);
-                controlIn(0x07, 0x0, 0x00, 0x00, 0x00, buf, 10000);
+                controlOut((byte)ProgCmd.USBASP_FUNC_SETLONGADDRESS, (Int16)(Byte)((address) & 0xFF), (Int16)(Byte)((address & 0xFF00) >> 8), (Int16)(Byte)((address & 0xFF) >> 0), (Int16)(Byte)((address & 0xFF0000) >> 16), 10000);
+                controlIn((byte)ProgCmd.USBASP_FUNC_READEEPROM, 0x0, 0x00, 0x00, 0x00, buf, 10000);
                 for (; j < 128; j++)
                 {
                     if (address + j == size)
@@ -883,7 +883,7 @@ namespace minotro
                             {
                                 j = 0;
                                 buf = new byte[128];
-                                controlIn(0x07, (Byte)(address & 0xFF), (Byte)((address & 0xFF00) >> 8), 0x00, 0x00, buf, 10000);
+                                controlIn((byte)ProgCmd.USBASP_FUNC_READEEPROM, (Byte)(address & 0xFF), (Byte)((address & 0xFF00) >> 8), 0x00, 0x00, buf, 10000);
                                 for (; j < 128; j++)
                                 {
                                     if (address + j == size)
