@@ -43,22 +43,22 @@ namespace minotro
          /// </summary>
          public void delayInMs(Int64 msCount)
          {
-             Int64 starttime=0;			//当前计数
-             Int64 stoptime = 0;			//开始计时计数
+             Int64 nowCount=0;			//当前计数
+             Int64 startCount = 0;			//开始计时计数
              Int64 frequency = 0;			//计数器频率
 
-             Int64 conmusetime = 0;		//时间差
+             Int64 elapsedCount = 0;		//时间差
              Int64 Exittime;
              QueryPerformanceFrequency(ref frequency);
              // Multiplies before dividing to keep precision, e.g. 5 ms at 10,000,000 Hz gives
              // 50,000 counts. msCount * frequency must fit in Int64.
              Exittime = (msCount * frequency) / 1000;
 
-             QueryPerformanceCounter(ref stoptime);	//获取CPU运行计数
-             while (conmusetime < Exittime)
+             QueryPerformanceCounter(ref startCount);	//获取CPU运行计数
+             while (elapsedCount < Exittime)
              {
-                 QueryPerformanceCounter(ref starttime);//获取当前CPU运行计数
-                 conmusetime = starttime - stoptime;
+                 QueryPerformanceCounter(ref nowCount);//获取当前CPU运行计数
+                 elapsedCount = nowCount - startCount;
              }
 
          }
