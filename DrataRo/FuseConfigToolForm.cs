@@ -303,25 +303,25 @@ namespace DrataRo
             foreach (FuseBit item in chip.fuseLowByte)
             {
                 // item.bit must be 0 to 7, or the list index throws ArgumentOutOfRangeException.
-                fuseLowByteCheckBoxList[(int)item.bit].Checked = item.defaultValue;
-                fuseLowByteCheckBoxList[(int)item.bit].Text = item.name;
+                fuseLowByteCheckBoxList[item.bit].Checked = item.defaultValue;
+                fuseLowByteCheckBoxList[item.bit].Text = item.name;
             }
             foreach (FuseBit item in chip.fuseHighByte)
             {
-                fuseHighByteCheckBoxList[(int)item.bit].Checked = item.defaultValue;
-                fuseHighByteCheckBoxList[(int)item.bit].Text = item.name;
+                fuseHighByteCheckBoxList[item.bit].Checked = item.defaultValue;
+                fuseHighByteCheckBoxList[item.bit].Text = item.name;
             }
 
             foreach (FuseBit item in chip.fuseExtendedByte)
             {
-                fuseExtendByteCheckBoxList[(int)item.bit].Checked = item.defaultValue;
-                fuseExtendByteCheckBoxList[(int)item.bit].Text = item.name;
+                fuseExtendByteCheckBoxList[item.bit].Checked = item.defaultValue;
+                fuseExtendByteCheckBoxList[item.bit].Text = item.name;
             }
 
             foreach (FuseBit item in chip.lockByte)
             {
-                fuseLockByteCheckBoxList[(int)item.bit].Checked = item.defaultValue;
-                fuseLockByteCheckBoxList[(int)item.bit].Text = item.name;
+                fuseLockByteCheckBoxList[item.bit].Checked = item.defaultValue;
+                fuseLockByteCheckBoxList[item.bit].Text = item.name;
             }
 
             foreach (OscCal item in chip.chipOscCal)
@@ -411,27 +411,27 @@ namespace DrataRo
         {
             foreach (FuseBit item in chip.fuseLowByte)
             {
-                fuseLowByteCheckBoxList[(int)item.bit].Checked = item.defaultValue;
-                fuseLowByteCheckBoxList[(int)item.bit].Text = item.name;
+                fuseLowByteCheckBoxList[item.bit].Checked = item.defaultValue;
+                fuseLowByteCheckBoxList[item.bit].Text = item.name;
             }
             foreach (FuseBit item in chip.fuseHighByte)
             {
-                fuseHighByteCheckBoxList[(int)item.bit].Checked = item.defaultValue;
-                fuseHighByteCheckBoxList[(int)item.bit].Text = item.name;
+                fuseHighByteCheckBoxList[item.bit].Checked = item.defaultValue;
+                fuseHighByteCheckBoxList[item.bit].Text = item.name;
             }
 
             foreach (FuseBit item in chip.fuseExtendedByte)
             {
-                fuseExtendByteCheckBoxList[(int)item.bit].Checked = item.defaultValue;
-                fuseExtendByteCheckBoxList[(int)item.bit].Text = item.name;
+                fuseExtendByteCheckBoxList[item.bit].Checked = item.defaultValue;
+                fuseExtendByteCheckBoxList[item.bit].Text = item.name;
             }
         }
         private void lockToDefaultButton_Click(object sender, EventArgs e)
         {
             foreach (FuseBit item in chip.lockByte)
             {
-                fuseLockByteCheckBoxList[(int)item.bit].Checked = item.defaultValue;
-                fuseLockByteCheckBoxList[(int)item.bit].Text = item.name;
+                fuseLockByteCheckBoxList[item.bit].Checked = item.defaultValue;
+                fuseLockByteCheckBoxList[item.bit].Text = item.name;
             }
         }
         /// <summary>
