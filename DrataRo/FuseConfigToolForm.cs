@@ -531,17 +531,17 @@ namespace DrataRo
                 checkedListBox1.SetItemChecked(checkedIndex, false);
             }
             int i;
-            FuseByteSetElement itemCheckBox;
+            FuseByteSetElement listItem;
             for (i = 0; i < checkedListBox1.Items.Count; i++)
             {
-                itemCheckBox = (checkedListBox1.Items[i] as FuseByteSetElement);
-                if ((itemCheckBox.fuseClass == FuseSetClass.FUSE_LOW_BYTE_SET_ELEMENT) && ((fuseLowByte & itemCheckBox.mask) == itemCheckBox.value))
+                listItem = (checkedListBox1.Items[i] as FuseByteSetElement);
+                if ((listItem.fuseClass == FuseSetClass.FUSE_LOW_BYTE_SET_ELEMENT) && ((fuseLowByte & listItem.mask) == listItem.value))
                     checkedListBox1.SetItemChecked(i, true);
-                if ((itemCheckBox.fuseClass == FuseSetClass.FUSE_HIGH_BYTE_SET_ELEMENT) && ((fuseHighByte & itemCheckBox.mask) == itemCheckBox.value))
+                if ((listItem.fuseClass == FuseSetClass.FUSE_HIGH_BYTE_SET_ELEMENT) && ((fuseHighByte & listItem.mask) == listItem.value))
                     checkedListBox1.SetItemChecked(i, true);
-                if ((itemCheckBox.fuseClass == FuseSetClass.FUSE_EXTENDED_BYTE_SET_ELEMENT) && ((fuseExtendByte & itemCheckBox.mask) == itemCheckBox.value))
+                if ((listItem.fuseClass == FuseSetClass.FUSE_EXTENDED_BYTE_SET_ELEMENT) && ((fuseExtendByte & listItem.mask) == listItem.value))
                     checkedListBox1.SetItemChecked(i, true);
-                if ((itemCheckBox.fuseClass == FuseSetClass.LOCK_BYTE_SET_ELEMENT) && ((LockByte & itemCheckBox.mask) == itemCheckBox.value))
+                if ((listItem.fuseClass == FuseSetClass.LOCK_BYTE_SET_ELEMENT) && ((LockByte & listItem.mask) == listItem.value))
                     checkedListBox1.SetItemChecked(i, true);
             }
             checkedListBox1_ItemCheckKey = true;
@@ -557,7 +557,7 @@ namespace DrataRo
             if (checkedListBox1_ItemCheckKey)
             {
                 checkedListBox1_ItemCheckKey = false;
-                bool keyHasOnlyOneType = false;
+                bool groupHasOtherOption = false;
                 foreach (FuseByteSetElement item in checkedListBox1.Items)
                 {
                     // Items are told apart by ToString(), so two items with the same class, mask
@@ -566,7 +566,7 @@ namespace DrataRo
                         (item.mask == (checkedListBox1.Items[e.Index] as FuseByteSetElement).mask) &&
                         (item.ToString() != (checkedListBox1.Items[e.Index] as FuseByteSetElement).ToString()))
                     {
-                        keyHasOnlyOneType = true;
+                        groupHasOtherOption = true;
                     }
                 }
                 foreach (int checkedIndex in checkedListBox1.CheckedIndices.Cast<int>().ToList())
@@ -580,10 +580,10 @@ namespace DrataRo
                         }
                         else
                         {
-                            // keyHasOnlyOneType is true here only when the group has another
+                            // groupHasOtherOption is true here only when the group has another
                             // option. In that case the user is trying to uncheck the current
                             // choice, and it stays checked.
-                            if (keyHasOnlyOneType) e.NewValue = CheckState.Checked;
+                            if (groupHasOtherOption) e.NewValue = CheckState.Checked;
                         }
                     }
                 }
