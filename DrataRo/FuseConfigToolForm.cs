@@ -42,9 +42,9 @@ namespace DrataRo
         /// <summary>
         /// chip must exist before Load runs, because windowStart reads it.
         /// </summary>
-        public FuseConfigToolForm(XDocument configXlm)
+        public FuseConfigToolForm(XDocument configDocument)
         {
-            configXml = configXlm;
+            configXml = configDocument;
             chip = new ChipInf(configXml);
             InitializeComponent();
         }
@@ -55,9 +55,9 @@ namespace DrataRo
         public FuseConfigToolForm()
         {
         }
-        public void chipConfig(XDocument configXlm)
+        public void chipConfig(XDocument configDocument)
         {
-            configXml = configXlm;
+            configXml = configDocument;
             chip = new ChipInf(configXml);
             InitializeComponent();
         }
@@ -181,7 +181,7 @@ namespace DrataRo
                 return Convert.ToString(LockByte, 16);
             }
         }
-        public delegate void onFuseByteOrLockByteChanged(object serder, EventArgs e);
+        public delegate void onFuseByteOrLockByteChanged(object sender, EventArgs e);
         public event onFuseByteOrLockByteChanged onFuseByteOrLockByteChangedHandler;
 
         //窗口启动事件.
