@@ -378,28 +378,28 @@ namespace DrataRo
             {
                 for (int i = 0; i < 8; i++)
                 {
-                    fuseLowByteCheckBoxList[i].Checked = ((value >> i) & 1) > 0 ? true : false;
+                    fuseLowByteCheckBoxList[i].Checked = ((value >> i) & 1) > 0;
                 }
             }
             if (fuseSetClass == FuseSetClass.FUSE_HIGH_BYTE_SET_ELEMENT)
             {
                 for (int i = 0; i < 8; i++)
                 {
-                    fuseHighByteCheckBoxList[i].Checked = ((value >> i) & 1) > 0 ? true : false;
+                    fuseHighByteCheckBoxList[i].Checked = ((value >> i) & 1) > 0;
                 }
             }
             if (fuseSetClass == FuseSetClass.FUSE_EXTENDED_BYTE_SET_ELEMENT)
             {
                 for (int i = 0; i < 8; i++)
                 {
-                    fuseExtendByteCheckBoxList[i].Checked = ((value >> i) & 1) > 0 ? true : false;
+                    fuseExtendByteCheckBoxList[i].Checked = ((value >> i) & 1) > 0;
                 }
             }
             if (fuseSetClass == FuseSetClass.LOCK_BYTE_SET_ELEMENT)
             {
                 for (int i = 0; i < 8; i++)
                 {
-                    fuseLockByteCheckBoxList[i].Checked = ((value >> i) & 1) > 0 ? true : false;
+                    fuseLockByteCheckBoxList[i].Checked = ((value >> i) & 1) > 0;
                 }
             }
         }
