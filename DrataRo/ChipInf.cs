@@ -717,7 +717,7 @@ namespace DrataRo
         {
             get
             {
-                List<FuseByteSetElement> fuLowSetList = new List<FuseByteSetElement>();
+                List<FuseByteSetElement> fuHighSetList = new List<FuseByteSetElement>();
                 try
                 {
                     IEnumerable<XElement> xeleL = null;
@@ -752,13 +752,11 @@ namespace DrataRo
                         // stops the list early.
                         if (eName.Length > 4 && eName.Substring(0, 4) == "TEXT" && Convert.ToInt32(eName.Replace("TEXT", "")) < 200)
                         {
-                            // Rows are tagged as high-byte rows, even though the local list name
-                            // says low.
                             tmp = new FuseByteSetElement(FuseSetClass.FUSE_HIGH_BYTE_SET_ELEMENT,
                                 i.Element("MASK").Value,
                                 i.Element("VALUE").Value,
                                 i.Element("TEXT").Value);
-                            fuLowSetList.Add(tmp);
+                            fuHighSetList.Add(tmp);
                         }
                     }
                 }
@@ -769,7 +767,7 @@ namespace DrataRo
                         MessageBox.Show("熔丝高字节配置表不存在" + e.ToString());
                     }
                 }
-                return fuLowSetList;
+                return fuHighSetList;
             }
         }
 
@@ -780,7 +778,7 @@ namespace DrataRo
         {
             get
             {
-                List<FuseByteSetElement> fuLowSetList = new List<FuseByteSetElement>();
+                List<FuseByteSetElement> fuExtSetList = new List<FuseByteSetElement>();
                 try
                 {
                     IEnumerable<XElement> xeleL = null;
@@ -818,7 +816,7 @@ namespace DrataRo
                                 i.Element("MASK").Value,
                                 i.Element("VALUE").Value,
                                 i.Element("TEXT").Value);
-                            fuLowSetList.Add(tmp);
+                            fuExtSetList.Add(tmp);
                         }
                     }
                 }
@@ -829,7 +827,7 @@ namespace DrataRo
                         MessageBox.Show("没有扩展熔丝字节配置表不存在" + e.ToString());
                     }
                 }
-                return fuLowSetList;
+                return fuExtSetList;
             }
         }
 
@@ -840,7 +838,7 @@ namespace DrataRo
         {
             get
             {
-                List<FuseByteSetElement> fuLowSetList = new List<FuseByteSetElement>();
+                List<FuseByteSetElement> lockSetList = new List<FuseByteSetElement>();
                 try
                 {
                     IEnumerable<XElement> xeleL = null;
@@ -879,7 +877,7 @@ namespace DrataRo
                                 i.Element("MASK").Value,
                                 i.Element("VALUE").Value,
                                 i.Element("TEXT").Value);
-                            fuLowSetList.Add(tmp);
+                            lockSetList.Add(tmp);
                         }
                     }
                 }
@@ -890,7 +888,7 @@ namespace DrataRo
                         MessageBox.Show("加密字节配置表不存在" + e.ToString());
                     }
                 }
-                return fuLowSetList;
+                return lockSetList;
             }
         }
 
