@@ -67,8 +67,7 @@ namespace DrataRo
                 // This getter has no try. A missing AVRPART, ADMIN or PART_NAME element, or a null
                 // document, raises a NullReferenceException to the caller instead of returning
                 // null.
-                string Name = chipInfFile.Element("AVRPART").Element("ADMIN").Element("PART_NAME").Value;
-                return Name;
+                return chipInfFile.Element("AVRPART").Element("ADMIN").Element("PART_NAME").Value;
             }
         }
 
