@@ -358,7 +358,6 @@ namespace DrataRo
                     foreach (XElement i in chipInfFile.Element("AVRPART").Element("FUSE").Element("LOW").Elements())
                     {
                         eName = i.Name.LocalName;
-                        tmp = null;
                         // The exact name list keeps the bit number to a single digit from 0 to 7.
                         // This keeps the later 1 << bit shift inside one byte.
                         if (eName == "FUSE7" || eName == "FUSE6" || eName == "FUSE5" || eName == "FUSE4" || eName == "FUSE3" || eName == "FUSE2" || eName == "FUSE1" || eName == "FUSE0")
@@ -400,7 +399,6 @@ namespace DrataRo
                     foreach (XElement i in chipInfFile.Element("AVRPART").Element("FUSE").Element("HIGH").Elements())
                     {
                         eName = i.Name.LocalName;
-                        tmp = null;
                         if (eName == "FUSE7" || eName == "FUSE6" || eName == "FUSE5" || eName == "FUSE4" || eName == "FUSE3" || eName == "FUSE2" || eName == "FUSE1" || eName == "FUSE0")
                         {
                             // For example, "FUSE7" gives "7" as the bit number.
@@ -440,7 +438,6 @@ namespace DrataRo
                     foreach (XElement i in chipInfFile.Element("AVRPART").Element("FUSE").Element("EXTENDED").Elements())
                     {
                         eName = i.Name.LocalName;
-                        tmp = null;
                         if (eName == "FUSE7" || eName == "FUSE6" || eName == "FUSE5" || eName == "FUSE4" || eName == "FUSE3" || eName == "FUSE2" || eName == "FUSE1" || eName == "FUSE0")
                         {
                             tmp = new FuseBit(eName.Remove(0, 4),
@@ -478,7 +475,6 @@ namespace DrataRo
                     foreach (XElement i in chipInfFile.Element("AVRPART").Element("LOCKBIT").Elements())
                     {
                         eName = i.Name.LocalName;
-                        tmp = null;
                         // Only LOCKBIT0 to LOCKBIT7 are taken. The TEXTn setting entries under the
                         // same element are left to lockByteSetList.
                         if (eName == "LOCKBIT7" || eName == "LOCKBIT6" || eName == "LOCKBIT5" || eName == "LOCKBIT4" || eName == "LOCKBIT3" || eName == "LOCKBIT2" || eName == "LOCKBIT1" || eName == "LOCKBIT0")
@@ -680,7 +676,6 @@ namespace DrataRo
                     foreach (XElement i in xeleL)
                     {
                         eName = i.Name.LocalName;
-                        tmp = null;
                         // Only TEXTn children are settings rows. The check is ordered so that
                         // Substring is safe: the length test comes first. A suffix that is not a
                         // number makes Convert.ToInt32 throw, which ends the loop with the rows
@@ -746,7 +741,6 @@ namespace DrataRo
                     foreach (XElement i in xeleL)
                     {
                         eName = i.Name.LocalName;
-                        tmp = null;
                         // Same TEXTn filter with suffix below 200. A suffix that is not numeric
                         // stops the list early.
                         if (eName.Length > 4 && eName.Substring(0, 4) == "TEXT" && Convert.ToInt32(eName.Replace("TEXT", "")) < 200)
@@ -807,7 +801,6 @@ namespace DrataRo
                     foreach (XElement i in xeleL)
                     {
                         eName = i.Name.LocalName;
-                        tmp = null;
                         // Same TEXTn filter with suffix below 200.
                         if (eName.Length > 4 && eName.Substring(0, 4) == "TEXT" && Convert.ToInt32(eName.Replace("TEXT", "")) < 200)
                         {
@@ -867,7 +860,6 @@ namespace DrataRo
                     foreach (XElement i in xeleL)
                     {
                         eName = i.Name.LocalName;
-                        tmp = null;
                         // The LOCKBITn bit entries are skipped here, because their names do not
                         // start with "TEXT".
                         if (eName.Length > 4 && eName.Substring(0, 4) == "TEXT" && Convert.ToInt32(eName.Replace("TEXT", "")) < 200)
