@@ -35,7 +35,7 @@ namespace minotro
             }
             catch (Exception ex)
             {
-                if (showDegug)
+                if (showDebug)
                     MessageBox.Show(ex.ToString());
             }
         }

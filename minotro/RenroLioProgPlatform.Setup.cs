@@ -665,9 +665,9 @@ namespace minotro
             }
             catch (Exception ee)
             {
-                // Errors are swallowed unless showDegug is set, in which case the full exception
+                // Errors are swallowed unless showDebug is set, in which case the full exception
                 // text is shown.
-                if (showDegug)
+                if (showDebug)
                 {
                     MessageBox.Show(ee.ToString());
                 }

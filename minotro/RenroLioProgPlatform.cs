@@ -26,7 +26,7 @@ namespace minotro
         private string deviceID2 = "";
         private bool projectMod = false;
         private string chipInfPath = "";
-        private bool showDegug = false;
+        private bool showDebug = false;
         private bool newVisionShow = true;
         private bool showAD = true;
         private string aLockStr = "";
