@@ -295,10 +295,10 @@ namespace minotro
                         renroLioHexFileEditer2.hexBox.ByteProvider = xx;
                     }
 
-                    IEnumerable<XElement> checkBoxList = xdoc.Element("config").Elements("CheckBoxList").Elements();
+                    IEnumerable<XElement> savedCheckBoxes = xdoc.Element("config").Elements("CheckBoxList").Elements();
                     foreach (CheckBox cbox in this.checkBoxList)
                     {
-                        foreach (XElement xel in checkBoxList)
+                        foreach (XElement xel in savedCheckBoxes)
                         {
                             if (cbox.Name == xel.Name.ToString())
                             {

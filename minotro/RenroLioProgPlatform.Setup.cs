@@ -115,14 +115,14 @@ namespace minotro
 
                 // Saved check boxes are matched to live ones by control Name. Unknown saved names
                 // are ignored, and boxes missing from the file keep their designer state.
-                var xmlreader = xmlDoc.Element("config").Elements("CheckBoxList").Elements();
-                foreach (CheckBox i in checkBoxList)
+                var savedCheckBoxes = xmlDoc.Element("config").Elements("CheckBoxList").Elements();
+                foreach (CheckBox cbox in checkBoxList)
                 {
-                    foreach (var j in xmlreader)
+                    foreach (var xel in savedCheckBoxes)
                     {
-                        if (i.Name == j.Name.ToString())
+                        if (cbox.Name == xel.Name.ToString())
                         {
-                            i.Checked = Convert.ToBoolean(j.Value);
+                            cbox.Checked = Convert.ToBoolean(xel.Value);
                         }
                     }
                 }
