@@ -286,13 +286,13 @@ namespace minotro
 
                     if (xdoc.Element("config").Element("renroLioHexFileEditer").Element("renroLioHexFileEditer_FlashData").Value != "")
                     {
-                        DynamicByteProvider xx = new DynamicByteProvider(Convert.FromBase64String(xdoc.Element("config").Element("renroLioHexFileEditer").Element("renroLioHexFileEditer_FlashData").Value));
-                        renroLioHexFileEditer1.hexBox.ByteProvider = xx;
+                        DynamicByteProvider flashProvider = new DynamicByteProvider(Convert.FromBase64String(xdoc.Element("config").Element("renroLioHexFileEditer").Element("renroLioHexFileEditer_FlashData").Value));
+                        renroLioHexFileEditer1.hexBox.ByteProvider = flashProvider;
                     }
                     if (xdoc.Element("config").Element("renroLioHexFileEditer").Element("renroLioHexFileEditer_EepromData").Value != "")
                     {
-                        DynamicByteProvider xx = new DynamicByteProvider(Convert.FromBase64String(xdoc.Element("config").Element("renroLioHexFileEditer").Element("renroLioHexFileEditer_EepromData").Value));
-                        renroLioHexFileEditer2.hexBox.ByteProvider = xx;
+                        DynamicByteProvider eepromProvider = new DynamicByteProvider(Convert.FromBase64String(xdoc.Element("config").Element("renroLioHexFileEditer").Element("renroLioHexFileEditer_EepromData").Value));
+                        renroLioHexFileEditer2.hexBox.ByteProvider = eepromProvider;
                     }
 
                     IEnumerable<XElement> savedCheckBoxes = xdoc.Element("config").Elements("CheckBoxList").Elements();
