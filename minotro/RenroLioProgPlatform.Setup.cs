@@ -409,10 +409,10 @@ namespace minotro
             fuseEditer3.fuseConfigToolForm.buttonWriteLock.Enabled = false;
 
             fuseEditer1.fuseConfigToolForm.onFuseByteOrLockByteChangedHandler+=new DrataRo.FuseConfigToolForm.onFuseByteOrLockByteChanged(fuseConfigToolForm_onFuseByteOrLockByteChangedHandler);
-            fuseEditer2.textBox1.Click -= new EventHandler(textBox1_Click);
-            fuseEditer2.textBox1.Click += new EventHandler(textBox1_Click);
-            this.buttonSetFuseByteAndLockByte.Click -= new EventHandler(textBox1_Click);
-            this.buttonSetFuseByteAndLockByte.Click += new EventHandler(textBox1_Click);
+            fuseEditer2.textBox1.Click -= new EventHandler(fuseEditer1_textBox1_Click);
+            fuseEditer2.textBox1.Click += new EventHandler(fuseEditer1_textBox1_Click);
+            this.buttonSetFuseByteAndLockByte.Click -= new EventHandler(fuseEditer1_textBox1_Click);
+            this.buttonSetFuseByteAndLockByte.Click += new EventHandler(fuseEditer1_textBox1_Click);
 
             fuseEditer2.text = "0x" + fuseEditer1.fuseConfigToolForm.chip.lockByteInHexString;
             #endregion

@@ -48,7 +48,7 @@ namespace minotro
         {
             InitializeComponent();
             installDriverThread = new Thread(installDriver);
-            fuseEditer1.textBox1.Click += new EventHandler(textBox1_Click);
+            fuseEditer1.textBox1.Click += new EventHandler(fuseEditer1_textBox1_Click);
             fuseEditer3.textBox1.Click += new EventHandler(fuseEditer3_textBox1_Click);
         }
 
@@ -149,7 +149,7 @@ namespace minotro
             fuseEditer2.text = "0x" + fuseEditer1.fuseConfigToolForm.fuseLockByteInHexString.ToUpper();
         }
 
-        private void textBox1_Click(object sender, EventArgs e)
+        private void fuseEditer1_textBox1_Click(object sender, EventArgs e)
         {
             fuseEditer1.fuseConfigToolForm.ShowDialog();
         }
