@@ -234,12 +234,11 @@ namespace minotro
             }
         }
 
-        private void savePrjFile(string str)
+        private void savePrjFile(string prjString)
         {
 
             try
             {
-                string prjString = str;
                 DialogResult result = saveFileDialog1.ShowDialog();
 
                 if (result == DialogResult.OK)

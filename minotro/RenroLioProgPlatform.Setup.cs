@@ -237,11 +237,10 @@ namespace minotro
         #region 网络检查相关
         private bool IsConnected()
         {
-            int i = 0;
+            int flags;
             // Wraps the Windows InternetGetConnectedState call. The flags output is discarded and
             // only the boolean is returned.
-            bool state = InternetGetConnectedState(out i, 0);
-            return state;
+            return InternetGetConnectedState(out flags, 0);
         }
         #endregion
 
