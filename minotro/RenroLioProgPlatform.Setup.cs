@@ -478,10 +478,10 @@ namespace minotro
             // Both programmer objects are rebuilt on every setup with the current progSpeed. A
             // speed change therefore takes effect the next time a chip is selected. 0x16C0/0x05DC
             // is the USB vendor/product pair used for every device handle here.
-            progForAVR = new ProgForAVR((ushort)0x16C0, (ushort)0x05DC, progSpeed);
+            progForAVR = new ProgForAVR(0x16C0, 0x05DC, progSpeed);
             progForAVR.onProcessValueChangedHandler += new ProgForAVR.onProcessValueChanged(prog_onProcessValueChangedHandler);
 
-            progFor51 = new ProgFor51((ushort)0x16C0, (ushort)0x05DC, progSpeed);
+            progFor51 = new ProgFor51(0x16C0, 0x05DC, progSpeed);
             progFor51.onProcessValueChangedHandler += new ProgFor51.onProcessValueChanged(prog_onProcessValueChangedHandler);
 
             if (progForAVR.deviceIsExist)
