@@ -351,7 +351,7 @@ namespace minotro
             #endregion
 
             #region 设备初始化
-            usbDevice.onDeviceArriveEvenHandler += new RenroLioUsbClass.onDeviceEventHandler(deviceEvent);
+            usbDevice.onDeviceArriveEventHandler += new RenroLioUsbClass.onDeviceEventHandler(deviceEvent);
             if (usbDevice.deviceIsExist)
             {
                 textBox1.AppendText("设备已连接到计算机." + this.labelProgVision.Text.Replace(Environment.NewLine, "") + Environment.NewLine + "一切已准备就绪." + Environment.NewLine);

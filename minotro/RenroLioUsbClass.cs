@@ -7,7 +7,7 @@ namespace minotro
 {
     /// <summary>
     /// 按VID、PID打开USB设备,发送USBasp式的厂商控制传输(四个值组成wValue = b1&lt;&lt;8|b0, wIndex = b3&lt;&lt;8|b2).
-    /// 本VID/PID的设备插入或拔出时触发onDeviceArriveEvenHandler.
+    /// 本VID/PID的设备插入或拔出时触发onDeviceArriveEventHandler.
     /// </summary>
     public class RenroLioUsbClass
     {
@@ -22,7 +22,7 @@ namespace minotro
         /// 设备插拔事件,e为DeviceNotifyEventArgs
         /// </summary>
         public delegate void onDeviceEventHandler(object sender, EventArgs e);
-        public event onDeviceEventHandler onDeviceArriveEvenHandler = null;
+        public event onDeviceEventHandler onDeviceArriveEventHandler = null;
 
         public RenroLioUsbClass(UInt16 VID, UInt16 PID)
         {
@@ -70,9 +70,9 @@ namespace minotro
             {
                 openDevice();
             }
-            if (onDeviceArriveEvenHandler != null)
+            if (onDeviceArriveEventHandler != null)
             {
-                onDeviceArriveEvenHandler(this, e);
+                onDeviceArriveEventHandler(this, e);
             }
         }
 

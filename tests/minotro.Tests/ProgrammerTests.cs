@@ -151,7 +151,7 @@ namespace minotro.Tests
             UsbaspBoard.PlugWithoutDriver();
             RenroLioUsbClass usb = new RenroLioUsbClass(0x16C0, 0x05DC);
             int events = 0;
-            usb.onDeviceArriveEvenHandler += (s, e) => events++;
+            usb.onDeviceArriveEventHandler += (s, e) => events++;
             Assert.False(usb.deviceIsExist);
             DriverInstaller.UsbaspDriverInstaller installer = new DriverInstaller.UsbaspDriverInstaller();
             Assert.True(installer.shouldInstallDriver());

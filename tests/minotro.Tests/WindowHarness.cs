@@ -31,7 +31,7 @@ namespace minotro.Tests
             RenroLioProgPlatform w = new RenroLioProgPlatform();
             w.timer1.Stop();
             // a closed test window stops listening to the board's plug events
-            w.Disposed += delegate { typeof(RenroLioUsbClass).GetField("onDeviceArriveEvenHandler", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(Field(w, "usbDevice"), null); };
+            w.Disposed += delegate { typeof(RenroLioUsbClass).GetField("onDeviceArriveEventHandler", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(Field(w, "usbDevice"), null); };
             Call(w, "OnLoad", EventArgs.Empty); // Load -> softStart
             return w;
         }
