@@ -974,7 +974,7 @@ namespace DrataRo
                     progParameter.readFuseExtendedByteCmd[2] = Convert.ToByte(tmp.Substring(4, 2), 16);
                     progParameter.readFuseExtendedByteCmd[3] = Convert.ToByte(tmp.Substring(6, 2), 16);
                     // The extended-byte read position also comes from FuseRPos.
-                    progParameter.fuseExtenedByteReadPosition = Convert.ToInt32(chipInfFile.Element("AVRPART").Element("PROGRAMMING").Element("FuseRPos").Value);
+                    progParameter.fuseExtendedByteReadPosition = Convert.ToInt32(chipInfFile.Element("AVRPART").Element("PROGRAMMING").Element("FuseRPos").Value);
                 }
                 catch (Exception e)
                 {
@@ -1023,7 +1023,7 @@ namespace DrataRo
                     progParameter.writeFuseExtendedByteCmd[1] = Convert.ToByte(tmp.Substring(2, 2), 16);
                     progParameter.writeFuseExtendedByteCmd[2] = Convert.ToByte(tmp.Substring(4, 2), 16);
                     progParameter.writeFuseExtendedByteCmd[3] = Convert.ToByte(tmp.Substring(6, 2), 16);
-                    progParameter.fuseExtenedByteWritePosition = Convert.ToInt32(chipInfFile.Element("AVRPART").Element("PROGRAMMING").Element("FuseWPos").Value);
+                    progParameter.fuseExtendedByteWritePosition = Convert.ToInt32(chipInfFile.Element("AVRPART").Element("PROGRAMMING").Element("FuseWPos").Value);
                 }
                 catch (Exception e)
                 {

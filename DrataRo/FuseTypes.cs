@@ -139,10 +139,10 @@ namespace DrataRo
 
         public int fuseLowByteReadPosition;
         public int fuseHighByteReadPosition;
-        public int fuseExtenedByteReadPosition;
+        public int fuseExtendedByteReadPosition;
         public int fuseLowByteWritePosition;
         public int fuseHighByteWritePosition;
-        public int fuseExtenedByteWritePosition;
+        public int fuseExtendedByteWritePosition;
         public int lockByteReadPosition;
         public int lockByteWritePosition;
 
@@ -150,10 +150,10 @@ namespace DrataRo
         {
             return "读熔丝低字节:" + BitConverter.ToString(readFuseLowByteCmd) + ";位置:" + fuseLowByteReadPosition + "\r\n"
                  + "读熔丝高字节:" + BitConverter.ToString(readFuseHighByteCmd) + ";位置:" + fuseHighByteReadPosition + "\r\n"
-                 + "读熔丝扩展字节:" + BitConverter.ToString(readFuseExtendedByteCmd) + ";位置:" + fuseExtenedByteReadPosition + "\r\n"
+                 + "读熔丝扩展字节:" + BitConverter.ToString(readFuseExtendedByteCmd) + ";位置:" + fuseExtendedByteReadPosition + "\r\n"
                  + "写熔丝低字节:" + BitConverter.ToString(writeFuseLowByteCmd) + ";位置:" + fuseLowByteWritePosition + "\r\n"
                  + "写熔丝高字节:" + BitConverter.ToString(writeFuseHighByteCmd) + ";位置:" + fuseHighByteWritePosition + "\r\n"
-                 + "写熔丝扩展字节:" + BitConverter.ToString(writeFuseExtendedByteCmd) + ";位置:" + fuseExtenedByteWritePosition + "\r\n"
+                 + "写熔丝扩展字节:" + BitConverter.ToString(writeFuseExtendedByteCmd) + ";位置:" + fuseExtendedByteWritePosition + "\r\n"
                  + "读加密字节:" + BitConverter.ToString(readLockByteCmd) + ";位置:" + lockByteReadPosition + "\r\n"
                  + "写加密字节:" + BitConverter.ToString(writeLockByteCmd) + ";位置:" + lockByteWritePosition + "\r\n";
         }

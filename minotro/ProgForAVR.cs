@@ -1176,7 +1176,7 @@ namespace minotro
             //set the process value to 0,when the operation ended
             processValue = 0;
 
-            return Convert.ToInt32(retBytes[cmdAndDataPositionForProg.fuseExtenedByteReadPosition]);
+            return Convert.ToInt32(retBytes[cmdAndDataPositionForProg.fuseExtendedByteReadPosition]);
         }
 
         /// <summary>
@@ -1381,7 +1381,7 @@ namespace minotro
                     }
                 }
             }
-            cmdAndDataPositionForProg.writeFuseExtendedByteCmd[cmdAndDataPositionForProg.fuseExtenedByteWritePosition] = Convert.ToByte(value);
+            cmdAndDataPositionForProg.writeFuseExtendedByteCmd[cmdAndDataPositionForProg.fuseExtendedByteWritePosition] = Convert.ToByte(value);
             for (int i = 0; i < 10; i++)
             {
                 if (data[1] == cmdAndDataPositionForProg.writeFuseExtendedByteCmd[0] && data[2] == cmdAndDataPositionForProg.writeFuseExtendedByteCmd[1])

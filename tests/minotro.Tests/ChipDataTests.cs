@@ -64,7 +64,7 @@ namespace minotro.Tests
             FuseBit spien = m8.fuseHighByte.Find(b => b.name == "SPIEN");
             Assert.Equal(5, spien.bit);
             Assert.False(spien.defaultValue);
-            Assert.Equal(3, m2560.cmdAndDataPositionForProgd.fuseExtenedByteReadPosition);
+            Assert.Equal(3, m2560.cmdAndDataPositionForProgd.fuseExtendedByteReadPosition);
             Assert.Equal("AC-A4-00-00", BitConverter.ToString(m2560.cmdAndDataPositionForProgd.writeFuseExtendedByteCmd));
             // ATmega8: four calibration bytes (1/2/4/8 MHz) at signature-row addresses 0..3
             List<OscCal> osc = m8.chipOscCal;
