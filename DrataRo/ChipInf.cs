@@ -917,7 +917,7 @@ namespace DrataRo
         /// <summary>
         /// 读写熔丝指令结构及返回数据字节所在位置
         /// </summary>
-        public CmdAndDataPositionForProg cmdAndDataPositionForProgd
+        public CmdAndDataPositionForProg cmdAndDataPositionForProg
         {
             get
             {

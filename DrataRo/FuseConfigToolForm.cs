@@ -664,7 +664,7 @@ namespace DrataRo
             textBoxChipInf.AppendText("****************************************************************************************************************\r\n");
             textBoxChipInf.AppendText(chip.delayForProg.ToString());
             textBoxChipInf.AppendText("****************************************************************************************************************\r\n");
-            textBoxChipInf.AppendText(chip.cmdAndDataPositionForProgd.ToString());
+            textBoxChipInf.AppendText(chip.cmdAndDataPositionForProg.ToString());
         }
         private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {

@@ -902,7 +902,7 @@ namespace minotro
         /// <returns>成功返回真,失败返回假</returns>
         private bool readLockByte_51(FuseEditer fuseEditer)//这个方法如果成功则更改FUSEEDITER中的LOCK位,在控件框中体现为CHBX的选择.
         {
-            int lockByte = progFor51.readLockByte(fuseEditer.fuseConfigToolForm.chip.cmdAndDataPositionForProgd);
+            int lockByte = progFor51.readLockByte(fuseEditer.fuseConfigToolForm.chip.cmdAndDataPositionForProg);
             if (lockByte == 1000)
             {
                 System.Windows.Forms.DialogResult answer = System.Windows.Forms.MessageBox.Show("读加密字节失败了,原因为编程器进入编程模式失败,问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,是否继续呢?",
@@ -935,7 +935,7 @@ namespace minotro
         /// <returns>成功返回真,失败返回假.</returns>
         private bool writeLockByte_51()
         {
-            if (!progFor51.writeLockByte(fuseEditer1.fuseConfigToolForm.chip.cmdAndDataPositionForProgd, fuseEditer1.fuseConfigToolForm.LockByte, false))
+            if (!progFor51.writeLockByte(fuseEditer1.fuseConfigToolForm.chip.cmdAndDataPositionForProg, fuseEditer1.fuseConfigToolForm.LockByte, false))
             {
                 System.Windows.Forms.DialogResult answer = System.Windows.Forms.MessageBox.Show("写加密字节失败了,原因为编程器进入编程模式失败,问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,是否继续呢?",
                 "轩微科技提醒您:", System.Windows.Forms.MessageBoxButtons.YesNo, MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button2);
@@ -1413,7 +1413,7 @@ namespace minotro
         /// <returns>成功返回真,失败返回假</returns>
         private bool readLockByte_AVR(FuseEditer fuseEditer)//这个方法如果成功则更改FUSEEDITER中的LOCK位,在控件框中体现为CHBX的选择.
         {
-            int lockByte = progForAVR.readLockByte(fuseEditer.fuseConfigToolForm.chip.cmdAndDataPositionForProgd);
+            int lockByte = progForAVR.readLockByte(fuseEditer.fuseConfigToolForm.chip.cmdAndDataPositionForProg);
             if (lockByte == 1000)
             {
                 System.Windows.Forms.DialogResult answer = System.Windows.Forms.MessageBox.Show("读加密字节失败了,原因为编程器进入编程模式失败,问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,是否继续呢?",
@@ -1442,7 +1442,7 @@ namespace minotro
         /// <returns>成功返回真,失败返回假.</returns>
         private bool writeLockByte_AVR()
         {
-            if (!progForAVR.writeLockByte(fuseEditer1.fuseConfigToolForm.chip.cmdAndDataPositionForProgd, fuseEditer1.fuseConfigToolForm.LockByte, false))
+            if (!progForAVR.writeLockByte(fuseEditer1.fuseConfigToolForm.chip.cmdAndDataPositionForProg, fuseEditer1.fuseConfigToolForm.LockByte, false))
             {
                 System.Windows.Forms.DialogResult answer = System.Windows.Forms.MessageBox.Show("写加密字节失败了,原因为编程器进入编程模式失败,问题出在目标板上,或编程速度设置过高,或选择错了目标芯片,是否继续呢?",
                 "轩微科技提醒您:", System.Windows.Forms.MessageBoxButtons.YesNo, MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button2);
@@ -1472,14 +1472,14 @@ namespace minotro
         private bool readFuseByte_AVR(FuseEditer fuseEditer)
         {
             ChipInf chip = fuseEditer.fuseConfigToolForm.chip;
-            fuseEditer.fuseConfigToolForm.setFuseValueFromByte(FuseSetClass.FUSE_LOW_BYTE_SET_ELEMENT, Convert.ToByte(progForAVR.readFuseLowByte(chip.cmdAndDataPositionForProgd, true)));
+            fuseEditer.fuseConfigToolForm.setFuseValueFromByte(FuseSetClass.FUSE_LOW_BYTE_SET_ELEMENT, Convert.ToByte(progForAVR.readFuseLowByte(chip.cmdAndDataPositionForProg, true)));
             if (chip.fuseHighByte.Count > 0)
             {
-                fuseEditer.fuseConfigToolForm.setFuseValueFromByte(FuseSetClass.FUSE_HIGH_BYTE_SET_ELEMENT, Convert.ToByte(progForAVR.readFuseHighByte(chip.cmdAndDataPositionForProgd, true)));
+                fuseEditer.fuseConfigToolForm.setFuseValueFromByte(FuseSetClass.FUSE_HIGH_BYTE_SET_ELEMENT, Convert.ToByte(progForAVR.readFuseHighByte(chip.cmdAndDataPositionForProg, true)));
             }
             if (chip.fuseExtendedByte.Count > 0)
             {
-                fuseEditer.fuseConfigToolForm.setFuseValueFromByte(FuseSetClass.FUSE_EXTENDED_BYTE_SET_ELEMENT, Convert.ToByte(progForAVR.readFuseExtendedByte(chip.cmdAndDataPositionForProgd, true)));
+                fuseEditer.fuseConfigToolForm.setFuseValueFromByte(FuseSetClass.FUSE_EXTENDED_BYTE_SET_ELEMENT, Convert.ToByte(progForAVR.readFuseExtendedByte(chip.cmdAndDataPositionForProg, true)));
             }
             textBox1.AppendText("读熔丝配置字节结束.\r\n");
             return true;
@@ -1491,14 +1491,14 @@ namespace minotro
         private bool writeFuseByte_AVR()
         {
             ChipInf chip = fuseEditer1.fuseConfigToolForm.chip;
-            bool ok = progForAVR.writeFuseLowByte(chip.cmdAndDataPositionForProgd, fuseEditer1.fuseConfigToolForm.fuseLowByte, false);
+            bool ok = progForAVR.writeFuseLowByte(chip.cmdAndDataPositionForProg, fuseEditer1.fuseConfigToolForm.fuseLowByte, false);
             if (ok && chip.fuseHighByte.Count > 0)
             {
-                ok = progForAVR.writeFuseHighByte(chip.cmdAndDataPositionForProgd, fuseEditer1.fuseConfigToolForm.fuseHighByte, false);
+                ok = progForAVR.writeFuseHighByte(chip.cmdAndDataPositionForProg, fuseEditer1.fuseConfigToolForm.fuseHighByte, false);
             }
             if (ok && chip.fuseExtendedByte.Count > 0)
             {
-                ok = progForAVR.writeFuseExtendedByte(chip.cmdAndDataPositionForProgd, fuseEditer1.fuseConfigToolForm.fuseExtendByte, false);
+                ok = progForAVR.writeFuseExtendedByte(chip.cmdAndDataPositionForProg, fuseEditer1.fuseConfigToolForm.fuseExtendByte, false);
             }
             if (!ok)
             {
@@ -1528,14 +1528,14 @@ namespace minotro
         private bool preWriteFuseByte_AVR()
         {
             ChipInf chip = fuseEditer3.fuseConfigToolForm.chip;
-            bool ok = progForAVR.writeFuseLowByte(chip.cmdAndDataPositionForProgd, fuseEditer3.fuseConfigToolForm.fuseLowByte, false);
+            bool ok = progForAVR.writeFuseLowByte(chip.cmdAndDataPositionForProg, fuseEditer3.fuseConfigToolForm.fuseLowByte, false);
             if (ok && chip.fuseHighByte.Count > 0)
             {
-                ok = progForAVR.writeFuseHighByte(chip.cmdAndDataPositionForProgd, fuseEditer3.fuseConfigToolForm.fuseHighByte, false);
+                ok = progForAVR.writeFuseHighByte(chip.cmdAndDataPositionForProg, fuseEditer3.fuseConfigToolForm.fuseHighByte, false);
             }
             if (ok && chip.fuseExtendedByte.Count > 0)
             {
-                ok = progForAVR.writeFuseExtendedByte(chip.cmdAndDataPositionForProgd, fuseEditer3.fuseConfigToolForm.fuseExtendByte, false);
+                ok = progForAVR.writeFuseExtendedByte(chip.cmdAndDataPositionForProg, fuseEditer3.fuseConfigToolForm.fuseExtendByte, false);
             }
             if (!ok)
             {

@@ -31,7 +31,7 @@ namespace minotro.Tests
                 string xml = (string)typeof(minotro.Properties.Resources).GetProperty(c.XmlName.Replace(".xml", "")).GetValue(null, null);
                 ChipInf chip = new ChipInf(XDocument.Parse(xml));
                 object[] e = expected[c.PartName];
-                CmdAndDataPositionForProg cmd = chip.cmdAndDataPositionForProgd;
+                CmdAndDataPositionForProg cmd = chip.cmdAndDataPositionForProg;
                 Assert.Equal(c.PartName, chip.chipName);
                 Assert.Equal(e[0], chip.chipSignature);
                 Assert.Equal(e[1], chip.chipFlashSize);
@@ -64,8 +64,8 @@ namespace minotro.Tests
             FuseBit spien = m8.fuseHighByte.Find(b => b.name == "SPIEN");
             Assert.Equal(5, spien.bit);
             Assert.False(spien.defaultValue);
-            Assert.Equal(3, m2560.cmdAndDataPositionForProgd.fuseExtendedByteReadPosition);
-            Assert.Equal("AC-A4-00-00", BitConverter.ToString(m2560.cmdAndDataPositionForProgd.writeFuseExtendedByteCmd));
+            Assert.Equal(3, m2560.cmdAndDataPositionForProg.fuseExtendedByteReadPosition);
+            Assert.Equal("AC-A4-00-00", BitConverter.ToString(m2560.cmdAndDataPositionForProg.writeFuseExtendedByteCmd));
             // ATmega8: four calibration bytes (1/2/4/8 MHz) at signature-row addresses 0..3
             List<OscCal> osc = m8.chipOscCal;
             Assert.Equal(new[] { 0, 1, 2, 3 }, osc.ConvertAll(o => o.address).ToArray());

@@ -88,16 +88,16 @@ namespace minotro.Tests
         {
             ProgForAVR p = avr("ATmega8", ProgSpeed.PROG_SPEED_5);
             ChipInf chip = chipInf("ATmega8");
-            Assert.True(p.writeFuseLowByte(chip.cmdAndDataPositionForProgd, 0xE4, false));
-            Assert.True(p.writeFuseHighByte(chip.cmdAndDataPositionForProgd, 0xD1, false));
+            Assert.True(p.writeFuseLowByte(chip.cmdAndDataPositionForProg, 0xE4, false));
+            Assert.True(p.writeFuseHighByte(chip.cmdAndDataPositionForProg, 0xD1, false));
             Assert.Equal(new byte[] { 0xE4, 0xD1 }, UsbaspBoard.Fuses.Take(2).ToArray());
-            Assert.Equal(0xE4, p.readFuseLowByte(chip.cmdAndDataPositionForProgd, false));
-            Assert.Equal(0xD1, p.readFuseHighByte(chip.cmdAndDataPositionForProgd, false));
-            Assert.True(p.writeLockByte(chip.cmdAndDataPositionForProgd, 0xFC, false));
-            Assert.Equal(0xFC, p.readLockByte(chip.cmdAndDataPositionForProgd));
+            Assert.Equal(0xE4, p.readFuseLowByte(chip.cmdAndDataPositionForProg, false));
+            Assert.Equal(0xD1, p.readFuseHighByte(chip.cmdAndDataPositionForProg, false));
+            Assert.True(p.writeLockByte(chip.cmdAndDataPositionForProg, 0xFC, false));
+            Assert.Equal(0xFC, p.readLockByte(chip.cmdAndDataPositionForProg));
             // lock bits come back only through an erase
             Assert.True(p.chipErase(false));
-            Assert.Equal(0xFF, p.readLockByte(chip.cmdAndDataPositionForProgd));
+            Assert.Equal(0xFF, p.readLockByte(chip.cmdAndDataPositionForProg));
             Assert.Equal(UsbaspBoard.Calibration, p.readOscCal(chip.chipOscCal).Select(o => (byte)o.value).ToArray());
             Assert.Equal(ProgSpeed.PROG_SPEED_5, p.progSpeed); // the reads run slow, the set speed stays
         }
@@ -106,7 +106,7 @@ namespace minotro.Tests
         public void At89FlashAndLock()
         {
             ProgFor51 p = at89("AT89S51");
-            CmdAndDataPositionForProg cmd = chipInf("AT89S51").cmdAndDataPositionForProgd;
+            CmdAndDataPositionForProg cmd = chipInf("AT89S51").cmdAndDataPositionForProg;
             Assert.Equal("1E:51:06", p.getChipId(false));
             byte[] image = pattern(300);
             Assert.True(p.writeFlash(image, 256));
@@ -128,7 +128,7 @@ namespace minotro.Tests
             Assert.Null(p51.readFlash(new byte[4096]));
             ProgForAVR p = avr("AT89S52");
             Assert.False(p.chipErase(false));
-            Assert.Equal(1000, p.readLockByte(chipInf("ATmega8").cmdAndDataPositionForProgd));
+            Assert.Equal(1000, p.readLockByte(chipInf("ATmega8").cmdAndDataPositionForProg));
             UsbaspBoard.Chip = "ATmega8";
             UsbaspBoard.Unplug();
             Assert.False(p.deviceIsExist);
