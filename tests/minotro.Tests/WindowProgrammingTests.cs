@@ -7,8 +7,9 @@ using Xunit;
 namespace minotro.Tests
 {
     /// <summary>
-    /// The window's programming jobs (J4-J18) on the stand-in board, behind the checks: each job
-    /// is called as the window's own method and its result is checked on the board.
+    /// The window's programming jobs (signature to calibration bytes) on the stand-in board,
+    /// behind the checks: each job is called as the window's own method and its result is
+    /// checked on the board.
     /// </summary>
     public class WindowProgrammingTests
     {
