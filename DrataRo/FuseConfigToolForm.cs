@@ -239,6 +239,11 @@ namespace DrataRo
             fuseLockByteTextBox.Text = fuseLockByteString;
             windowStart();
         }
+        //Mono's ShowDialog also disables this form when it was shown before (chip selection shows it once); a shown dialog must take clicks.
+        private void FuseConfigToolForm_VisibleChanged(object sender, EventArgs e)
+        {
+            if (Visible) Enabled = true;
+        }
         /// <summary>
         /// Refreshes both the binary text boxes and the uppercase two-digit hex labels from the
         /// checkboxes.
@@ -1936,6 +1941,7 @@ namespace DrataRo
             this.Text = "fusebytes ,lockbyte Config,RCOSC calibration value read out.";
             this.TopMost = true;
             this.Load += new System.EventHandler(this.FuseConfigToolForm_Load);
+            this.VisibleChanged += new System.EventHandler(this.FuseConfigToolForm_VisibleChanged);
             this.tabControl1.ResumeLayout(false);
             this.tabPage2.ResumeLayout(false);
             this.tabPage1.ResumeLayout(false);

@@ -44,18 +44,19 @@ namespace minotro.Tests
                 Assert.NotEqual("0x62 0x99 0xFF", w.fuseEditer1.textBox1.Text);
                 Assert.NotEqual("0x62 0x99 0xFF", w.fuseEditer3.textBox1.Text);
 
-                // after several selections one click opens the dialog once; a second opening keeps the set bytes
+                // after several selections one click opens the dialog once, enabled; a second opening keeps the set bytes
                 WindowHarness.SelectChip(w, "ATmega8");
                 FuseConfigToolForm f1 = w.fuseEditer1.fuseConfigToolForm;
                 f1.setFuseValueFromByte(FuseSetClass.FUSE_LOW_BYTE_SET_ELEMENT, 0xE4);
-                int shown = 0;
+                int shown = 0, enabled = 0;
                 Timer closer = new Timer { Interval = 100 };
-                closer.Tick += delegate { if (f1.Visible) { shown++; f1.DialogResult = DialogResult.Cancel; } };
+                closer.Tick += delegate { if (f1.Visible) { shown++; if (f1.Enabled) enabled++; f1.DialogResult = DialogResult.Cancel; } };
                 closer.Start();
                 WindowHarness.Call(w.buttonSetFuseByteAndLockByte, "OnClick", EventArgs.Empty);
                 Assert.Equal(1, shown);
                 WindowHarness.Call(w.buttonSetFuseByteAndLockByte, "OnClick", EventArgs.Empty);
                 Assert.Equal(2, shown);
+                Assert.Equal(2, enabled);
                 closer.Dispose();
                 Assert.Equal(0xE4, f1.fuseLowByte);
             }
